@@ -1,0 +1,40 @@
+using DataBaseLib;
+using CommonLib;
+using Utility;
+using AppLib;
+
+namespace Consum
+{
+	public class Analysis
+	{
+		public enum TAnalysis
+		{
+			None,
+			InventoryPricing,
+			Movement,
+            Margin,
+			Dormant
+		}
+
+		public enum TGroupBy
+		{
+			All,
+			Supplier,
+			Category,
+			Location
+		}
+
+		/// <summary>
+		/// Calls OpenDlg before building the viewer.
+		/// </summary>
+		public static void HtmlViewerDlg(Analysis.TAnalysis AAnalysisType)
+		{
+			AppLib.Execute.OpenDlg();
+
+			AnalysisHtmlViewer lDlg = new AnalysisHtmlViewer();
+			lDlg.AnalysisType = AAnalysisType;
+			lDlg.ShowDialog();
+			lDlg.Dispose();
+		}
+	}
+}
