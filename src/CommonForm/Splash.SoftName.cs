@@ -1,0 +1,10 @@
+namespace CommonForm
+{
+    public partial class Splash
+    {
+        partial void SetTitle()
+        {
+            Lab_Title.Text = AppLib.SoftwareDesc.SoftName;
+        }
+    }
+}

@@ -1,0 +1,119 @@
+using System.Drawing;
+using System.Reflection;
+using System.Windows.Forms;
+using GlassCtrl;
+using NJFLib.Controls;
+using SmartTabsControls;
+using Xunit;
+
+public class ControlsTests
+{
+    private static Bitmap Solid(Color AColor)
+    {
+        Bitmap B = new Bitmap(10, 10);
+        using (Graphics G = Graphics.FromImage(B)) G.Clear(AColor);
+        return B;
+    }
+
+    /// <summary>The colour at the middle of the button, where its centred image is drawn.</summary>
+    private static Color Middle(Control AControl)
+    {
+        using (Bitmap B = new Bitmap(AControl.Width, AControl.Height))
+        {
+            AControl.DrawToBitmap(B, new Rectangle(0, 0, B.Width, B.Height));
+            return B.GetPixel(B.Width / 2, B.Height / 2);
+        }
+    }
+
+    private static string ToolTipOf(GlassBtn AButton)
+    {
+        ToolTip T = (ToolTip)typeof(GlassBtn).GetField("_ToolTip", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(AButton);
+        return T.GetToolTip(AButton);
+    }
+
+    [Fact]
+    public void CheckedButtonSwitchesImageAndToolTip()
+    {
+        GlassBtn Btn = new GlassBtn { Size = new Size(40, 40), Image = Solid(Color.Red), UnChekedImage = Solid(Color.Blue),
+            CheckedToolTip = "Masquer", UnCheckedToolTip = "Afficher" };
+        Assert.Equal(Color.Red.ToArgb(), Middle(Btn).ToArgb());
+        Assert.Equal("Masquer", ToolTipOf(Btn));
+        Btn.Checked = false;
+        Assert.Equal(Color.Blue.ToArgb(), Middle(Btn).ToArgb());
+        Assert.Equal("Afficher", ToolTipOf(Btn));
+    }
+
+    [Fact]
+    public void DisabledButtonShowsDisableImageOrGreysItsImage()
+    {
+        GlassBtn Btn = new GlassBtn { Size = new Size(40, 40), Image = Solid(Color.Red), Enabled = false };
+        Color Grey = Middle(Btn);
+        Assert.True(Grey.R == Grey.G && Grey.G == Grey.B);
+        Btn.DisableImage = Solid(Color.Lime);
+        Assert.Equal(Color.Lime.ToArgb(), Middle(Btn).ToArgb());
+        Btn.Enabled = true;
+        Assert.Equal(Color.Red.ToArgb(), Middle(Btn).ToArgb());
+    }
+
+    private class ClickTabs : TabsPanels
+    {
+        public void ClickAt(int X, int Y) { OnMouseClick(new MouseEventArgs(MouseButtons.Left, 1, X, Y, 0)); }
+    }
+
+    [Fact]
+    public void PageIndexShowsThatPageAndATabClickShowsItsPage()
+    {
+        using (Form F = new Form { Size = new Size(300, 200) })
+        {
+            ClickTabs Tabs = new ClickTabs { Dock = DockStyle.Fill, PageIndex = 0 };
+            PageTab[] Pages = { new PageTab { TabText = "Général" }, new PageTab { TabText = "Avancé" }, new PageTab { TabText = "Documents" } };
+            foreach (PageTab P in Pages) Tabs.PagesTabs.Add(P);
+            F.Controls.Add(Tabs);
+            F.Show();
+            Tabs.PageIndex = 2;
+            Assert.Equal(new[] { false, false, true }, System.Array.ConvertAll(Pages, P => P.Visible));
+            Assert.True(Pages[2].Bottom < Tabs.ClientSize.Height - Tabs.TabsWidth);
+            Tabs.ClickAt(5, Tabs.ClientSize.Height - Tabs.ShadowDepth - Tabs.TabsWidth / 2);
+            Assert.Equal(0, Tabs.PageIndex);
+            Assert.Equal(new[] { true, false, false }, System.Array.ConvertAll(Pages, P => P.Visible));
+        }
+    }
+
+    private class ClickSplitter : CollapsibleSplitter
+    {
+        public void MouseDownAt(int X, int Y) { OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, X, Y, 0)); }
+    }
+
+    [Fact]
+    public void SplitterGripClickHidesAndRestoresItsControl()
+    {
+        using (Form F = new Form { Size = new Size(300, 200) })
+        {
+            Panel Pan_Tree = new Panel { Dock = DockStyle.Left, Width = 100 };
+            ClickSplitter Splitter = new ClickSplitter { Dock = DockStyle.Left, ControlToHide = Pan_Tree };
+            F.Controls.Add(new Panel { Dock = DockStyle.Fill });
+            F.Controls.Add(Splitter);
+            F.Controls.Add(Pan_Tree);
+            F.Show();
+            Splitter.MouseDownAt(Splitter.Width / 2, Splitter.Height / 2);
+            Assert.False(Pan_Tree.Visible);
+            Assert.Equal(0, Splitter.Left);
+            Splitter.MouseDownAt(Splitter.Width / 2, Splitter.Height / 2);
+            Assert.True(Pan_Tree.Visible);
+            Assert.Equal(100, Splitter.Left);
+        }
+    }
+
+    [Fact]
+    public void ScaleFactorFollowsTheScreenDpi()
+    {
+        GfxLib.Screen.Scale.Factor.Value = 2F;
+        GfxLib.Screen.InitScaleFactor();
+        float Dpi;
+        using (Graphics G = Graphics.FromHwnd(System.IntPtr.Zero)) Dpi = G.DpiX;
+        Assert.Equal(Dpi / 96F, GfxLib.Screen.Scale.Factor.Value);
+        GfxLib.Screen.Scale.Factor.Value = 1.5F;
+        Assert.Equal(15, GfxLib.Screen.Scale.Factor.ToInt(10));
+        GfxLib.Screen.Scale.Factor.Value = 1F;
+    }
+}
