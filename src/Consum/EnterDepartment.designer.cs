@@ -8,7 +8,7 @@ using DataBaseLib.DB;
 using DataBaseLib;
 using AppLib;
 using CommonLib;
-using CommonLib.Culture;
+using static CommonLib.Culture;
 using MiscCtrl;
 using Reports;
 
