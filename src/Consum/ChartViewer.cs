@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using System.Reflection;
 using System.Resources;
 
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using CommonLib;
 using GlassCtrl;
 using MiscCtrl;

@@ -6,7 +6,7 @@ using System.IO;
 using System.Windows.Forms;
 using CommonLib.Custom;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 
 namespace Consum
 {

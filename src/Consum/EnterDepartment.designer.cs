@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using DataBaseLib;
 using AppLib;
 using CommonLib;

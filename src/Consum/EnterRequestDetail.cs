@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using AppLib;
 using CommonLib;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 
 namespace Consum
 {

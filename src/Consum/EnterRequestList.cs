@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using DataBaseLib;
 using AppLib;
 using CommonLib;

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using CommonLib;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 
 namespace Consum
 {

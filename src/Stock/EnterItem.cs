@@ -6,7 +6,7 @@ using System.Data;
 using System.Drawing;
 using CommonLib;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 #pragma warning disable IDE1006 // Styles d'affectation de noms
 
 namespace Stock

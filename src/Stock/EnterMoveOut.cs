@@ -12,7 +12,7 @@ using AppLib;
 using CommonLib;
 using Consum;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 
 namespace Stock
 {

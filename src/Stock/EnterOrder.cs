@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using CommonLib;
 using AppLib;
 using MiscCtrl;

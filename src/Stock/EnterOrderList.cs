@@ -1,7 +1,7 @@
 using AppLib;
 using CommonLib;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using System;
 using System.Windows.Forms;
 

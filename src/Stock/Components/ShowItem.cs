@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using KeyLib;
 using DataBaseLib;
-using DataBaseLib.DB;
+using static DataBaseLib.DB;
 using AppLib;
 using System.IO;
 

@@ -1,0 +1,22 @@
+using System;
+using System.IO;
+
+/// <summary>
+/// Points AppLib at a fresh temporary data folder and opens a new database there, as fMain_Load
+/// does (Prepare, Initialization, UpDate), for any area's tests.
+/// </summary>
+public static class TestData
+{
+    public static string NewDataBase()
+    {
+        AppLib.SoftwareDesc.Initialize("0", "belrizo-tests", "", "belrizo.exe", "consum.db", "", "1.0.0.0", "49,90", "", "",
+            AppLib.TLicence.Shareware, "localhost", "");
+        AppLib.AppData.Id_File = 1;
+        string Dir = Path.Combine(Path.GetTempPath(), "belrizo-tests-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+        AppLib.AppData.DataDirectory = Dir;
+        AppLib.DataBase.Prepare();
+        DataBaseLib.DB.Initialization();
+        DataBaseLib.UpDate.Execute();
+        return Dir;
+    }
+}
