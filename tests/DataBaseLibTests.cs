@@ -155,6 +155,28 @@ public class DataBaseLibTests
     }
 
     [Fact]
+    public void ComboListDialogAddsAndRemovesValues()
+    {
+        DBComboBox.Add("City", "Lyon", -1);
+        var T = new System.Windows.Forms.Timer { Interval = 50 };
+        T.Tick += delegate
+        {
+            T.Stop();
+            var F = System.Windows.Forms.Application.OpenForms[System.Windows.Forms.Application.OpenForms.Count - 1];
+            var List = (System.Windows.Forms.ListBox)F.Controls[0];
+            F.Controls[1].Text = "Paris";
+            ((System.Windows.Forms.Button)F.AcceptButton).PerformClick();
+            List.SelectedItem = "Lyon";
+            foreach (System.Windows.Forms.Control B in F.Controls[2].Controls)
+                if (B.Text == "Supprimer") ((System.Windows.Forms.Button)B).PerformClick();
+            F.Close();
+        };
+        T.Start();
+        DBComboBox.EditDlg("City", -1);
+        Assert.Equal(new[] { "Paris" }, DBComboBox.Get("City", -1));
+    }
+
+    [Fact]
     public void DateCompareExpressionTakesWholeDays()
     {
         int Before = NewMove(new DateTime(2024, 3, 9, 23, 59, 59));
@@ -193,14 +215,62 @@ public class DataBaseLibTests
     }
 
     [Fact]
-    public void InitializationReopensAnExistingDataBase()
+    public void InitializationReopensAnExistingDataBaseAndCompactKeepsIt()
     {
         int Id = DB.Tools.AddNewEmptyRecord("ITEM");
         DB.Direct.SetField("ITEM", "Code", Id, "X1");
+        DB.Tools.CompactSQLiteDataBase(false);
         DB.Initialization();
         Assert.Equal("X1", DB.Direct.GetField("ITEM", "Code", Id));
         Assert.Equal(1, DB.Command.RecordCount("COMPANY"));
         Assert.EndsWith("Item" + Id + ".jpg", Location.ImageFileName("Item", Id, false));
         Assert.Equal("", Location.ImageFileName("Item", Id, true));
+    }
+
+    [Fact]
+    public void DocumentsCopiedToTheTempFolderAreRemoved()
+    {
+        System.IO.Directory.CreateDirectory(Common.DocFilesTempPath());
+        System.IO.File.WriteAllText(Common.DocFilesTempPath() + "devis.pdf", "");
+        Common.DeleteDocFilesInSystemTempDirectory();
+        Assert.False(System.IO.Directory.Exists(Common.DocFilesTempPath()));
+    }
+
+    [Fact]
+    public void PicturesGoToTheRecordSmallAndToTheImageFolderFullSize()
+    {
+        string Source = System.IO.Path.Combine(AppLib.AppData.DataDirectory, "source.png");
+        using (var B = new System.Drawing.Bitmap(640, 320)) B.Save(Source);
+        using (var B = new System.Drawing.Bitmap(640, 320))
+        using (var Mini = System.Drawing.Image.FromStream(new System.IO.MemoryStream(DBImage.GetMiniImg(B))))
+            Assert.Equal(new System.Drawing.Size(160, 80), Mini.Size);
+        DBImage.CopyJpgFullSizeImgToDataDir(Source, Location.ImageFileName("Item", 7, false));
+        using (var Full = System.Drawing.Image.FromFile(Location.ImageFileName("Item", 7, true)))
+            Assert.Equal(640, Full.Width);
+    }
+
+    [Fact]
+    public void GridRowsAreFoundAndSelectedById()
+    {
+        for (int i = 0; i < 3; i++) DB.Tools.AddNewEmptyRecord("SUPPLIER");
+        var Q = new DB.QueryDataSet();
+        Q.Sql.Lines.Add("SELECT [SUPPLIER].[Id], [SUPPLIER].[CompanyName] FROM [SUPPLIER]");
+        Q.Open();
+        using (var F = new System.Windows.Forms.Form())
+        {
+            var Grid = new System.Windows.Forms.DataGridView { SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect };
+            F.Controls.Add(Grid);
+            F.Show();
+            Grid.DataSource = Q.DataSet.Tables[0];
+            Grid.Columns["Id"].Visible = false;
+            DataGrid.MoveToIndex(Grid, 3);
+            Assert.Equal(3, DataGrid.GetSelectedRowId(Grid));
+            DataGrid.MoveToIndex(Grid, 99);
+            Assert.Equal(3, DataGrid.GetSelectedRowId(Grid));
+            Grid.Sort(Grid.Columns["Id"], System.ComponentModel.ListSortDirection.Descending);
+            Assert.Equal(" DESC", DataGrid.GetSortOrderSqlExpression(Grid));
+            Grid.ClearSelection();
+            Assert.Equal(-1, DataGrid.GetSelectedRowId(Grid));
+        }
     }
 }

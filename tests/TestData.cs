@@ -7,13 +7,17 @@ using System.IO;
 /// </summary>
 public static class TestData
 {
+    static string Last;
+
     public static string NewDataBase()
     {
+        // The previous test's folder goes, so runs leave one folder behind.
+        if (Last != null && Directory.Exists(Last)) Directory.Delete(Last, true);
         AppLib.SoftwareDesc.Initialize("0", "belrizo-tests", "", "belrizo.exe", "consum.db", "", "1.0.0.0", "49,90", "", "",
             AppLib.TLicence.Shareware, "localhost", "");
         AppLib.AppData.Id_File = 1;
         string Dir = Path.Combine(Path.GetTempPath(), "belrizo-tests-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
-        AppLib.AppData.DataDirectory = Dir;
+        AppLib.AppData.DataDirectory = Last = Dir;
         AppLib.DataBase.Prepare();
         DataBaseLib.DB.Initialization();
         DataBaseLib.UpDate.Execute();
