@@ -97,8 +97,14 @@ namespace DataBaseLib
 
             public bool Eof { get { return Position >= Table.Rows.Count; } }
 
+            /// <summary>
+            /// Runs the SQL into DataSet.Tables[0], which is kept when it exists, so bound grids and
+            /// added columns stay; the first row is the current one.
+            /// </summary>
             public void Open()
             {
+                if (DataSet.Tables.Count > 0)
+                    Table.Clear();
                 Adapter = new SqliteDataAdapter(string.Join("\r\n", Sql.Lines), Connection.DBConnection);
                 Builder = new SqliteCommandBuilder(Adapter);
                 Builder.ConflictOption = ConflictOption.OverwriteChanges;
@@ -108,14 +114,11 @@ namespace DataBaseLib
             }
 
             /// <summary>
-            /// Runs the SQL again into the same table, so bound grids and added columns stay; the
-            /// current row keeps its index.
+            /// Runs the SQL again; the current row keeps its index.
             /// </summary>
             public void Refresh()
             {
                 int Pos = Position;
-                if (DataSet.Tables.Count > 0)
-                    Table.Clear();
                 Open();
                 Position = Math.Min(Pos, Table.Rows.Count);
             }
