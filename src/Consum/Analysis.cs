@@ -1,6 +1,5 @@
 using DataBaseLib;
 using CommonLib;
-using Utility;
 using AppLib;
 
 namespace Consum
@@ -31,8 +30,8 @@ namespace Consum
 		{
 			AppLib.Execute.OpenDlg();
 
-			AnalysisHtmlViewer lDlg = new AnalysisHtmlViewer();
-			lDlg.AnalysisType = AAnalysisType;
+			Stock.AnalysisHtmlViewer lDlg = new Stock.AnalysisHtmlViewer();
+			lDlg.AnalysisType = (Stock.Analysis.TAnalysis)AAnalysisType;
 			lDlg.ShowDialog();
 			lDlg.Dispose();
 		}

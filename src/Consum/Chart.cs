@@ -1,6 +1,5 @@
 using DataBaseLib;
 using CommonLib;
-using Utility;
 using AppLib;
 
 namespace Consum

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using DataBaseLib;
 using CommonLib;
-using Utility;
 using AppLib;
 
 namespace Consum

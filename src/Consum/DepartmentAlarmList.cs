@@ -4,9 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using AppLib;
 using DataBaseLib;
-using Department;
+using static Consum.Department;
 using CommonLib;
-using Reports;
 
 namespace Consum
 {

@@ -10,7 +10,7 @@ using AppLib;
 using CommonLib;
 using static CommonLib.Culture;
 using MiscCtrl;
-using Reports;
+using DataGrid = DataBaseLib.DataGrid;
 
 namespace Consum
 {
@@ -311,7 +311,7 @@ namespace Consum
             string MiscName = (sender as Control).Name.Substring(3, (sender as Control).Name.Length - 3);
 
             if (MiscName.IndexOf("Misc") > -1)
-                MiscName = Consumer + "_" + MiscName;
+                MiscName = Consumer.ToString() + "_" + MiscName;
 
             (sender as ComboBox).Items.Clear();
             (sender as ComboBox).Items.AddRange(DBComboBox.Get(MiscName, -1));
@@ -323,7 +323,7 @@ namespace Consum
             {
                 string MiscName = (sender as Control).Name.Substring(3, (sender as Control).Name.Length - 3);
                 if (MiscName.IndexOf("Misc") > -1)
-                    MiscName = Consumer + "_" + MiscName;
+                    MiscName = Consumer.ToString() + "_" + MiscName;
                 DBComboBox.EditDlg(MiscName, -1);
             }
         }
@@ -356,9 +356,9 @@ namespace Consum
                 int Id_Department = -1;
                 if (!Add)
                     Id_Department = Convert.ToInt32(TreeView.SelectedNode.Name);
-                if (Reports.Department.Budget.EditDlg(ref LBYear, ref LBValue))
+                if (Department.Budget.EditDlg(ref LBYear, ref LBValue))
                 {
-                    if (!Reports.Department.Budget.ExistInDataSet(Query_Budget.DataSet, LBYear))
+                    if (!Department.Budget.ExistInDataSet(Query_Budget.DataSet, LBYear))
                     {
                         Query_Budget.Insert();
                         Query_Budget.SetField("Id_Department", Id_Department);
@@ -372,7 +372,7 @@ namespace Consum
                                              MessageBoxButtons.YesNo,
                                              MessageBoxIcon.Question) == DialogResult.Yes)
                         {
-                            Reports.Department.Budget.ChangeValueInDataSet(Query_Budget.DataSet, LBYear, LBValue);
+                            Department.Budget.ChangeValueInDataSet(Query_Budget.DataSet, LBYear, LBValue);
                         }
                     }
                 }
@@ -388,9 +388,9 @@ namespace Consum
                 int LBYear = Convert.ToInt32(Grid_Budget.SelectedRows[0].Cells["BudgetYear"].Value);
                 decimal LBValue = Convert.ToDecimal(Grid_Budget.SelectedRows[0].Cells["BudgetValue"].Value);
 
-                if (Reports.Department.Budget.EditDlg(ref LBYear, ref LBValue))
+                if (Department.Budget.EditDlg(ref LBYear, ref LBValue))
                 {
-                    Reports.Department.Budget.ChangeValueInDataSet(Query_Budget.DataSet, LBYear, LBValue);
+                    Department.Budget.ChangeValueInDataSet(Query_Budget.DataSet, LBYear, LBValue);
                 }
 
                 ControlsState();
@@ -511,12 +511,12 @@ namespace Consum
         {
             // Impression de la fiche courante
             if (TreeView.SelectedNode != null)
-                Department.Fich(Convert.ToInt32(TreeView.SelectedNode.Name));
+                Reports.Department.Fich(Convert.ToInt32(TreeView.SelectedNode.Name));
         }
         private void Menu_Report_List_Click(object sender, EventArgs e)
         {
             // Liste des fiches
-            Department.List("", "[DEPARTMENT].[Title]");
+            Reports.Department.List("", "[DEPARTMENT].[Title]");
         }
 
         private void Btn_Print_MouseClick(object sender, MouseEventArgs e)

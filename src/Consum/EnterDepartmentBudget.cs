@@ -5,7 +5,6 @@ namespace Consum
     using System.Drawing;
     using System.ComponentModel;
     using System.Windows.Forms;
-    using System.Data.SQLite;
 
     public class EnterDepartmentBudget : Form
     {

@@ -7,6 +7,7 @@ using DataBaseLib;
 using AppLib;
 using CommonLib;
 using System.Collections.Generic;
+using DataGrid = DataBaseLib.DataGrid;
 
 namespace Consum
 {

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DataBaseLib;
 using CommonLib;
-using Utility;
 using AppLib;
 
 namespace Consum

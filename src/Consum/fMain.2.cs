@@ -5,6 +5,7 @@ using System.Drawing;
 using CommonLib;
 using DataBaseLib;
 using static DataBaseLib.DB;
+using DataGrid = DataBaseLib.DataGrid;
 
 namespace Consum
 {

@@ -8,8 +8,6 @@ using System.Windows.Forms;
 using System.Management;
 using System.Security.Permissions;
 using System.Xml.Serialization;
-using BLL;
-using DAL; 
 
 namespace Consum
 {

@@ -1,4 +1,5 @@
 using System;
+using Stock;
 using System.Windows.Forms;
 using System.Drawing;
 
@@ -9,7 +10,6 @@ using System.IO;
 using System.Diagnostics;
 
 using CommonLib;
-using CommonCtrl;
 using CommonForm;
 using AppLib;
 using SharewareLib;

@@ -13,7 +13,6 @@ using CommonLib;
 using System.Threading;
 using ICSharpCode.SharpZipLib.Zip.Compression.Streams;
 using ICSharpCode.SharpZipLib.Zip.Compression;
-using Html;
 
 namespace Stock
 {

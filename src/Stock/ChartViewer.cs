@@ -17,8 +17,6 @@ using AppLib;
 using GlassCtrl;
 using NJFLib.Controls;
 
-using Stock.Tables;
-using Stock.Data;
 
 namespace Stock
 {

@@ -4,8 +4,6 @@ using System.Data;
 using System.Data.SqlTypes;
 using System.Windows.Forms;
 
-using Globals.Gb;
-using Common;
 
 using AppLib;
 

@@ -7,6 +7,7 @@ using static DataBaseLib.DB;
 using CommonLib;
 using AppLib;
 using MiscCtrl;
+using DataGrid = DataBaseLib.DataGrid;
 
 namespace Stock
 {

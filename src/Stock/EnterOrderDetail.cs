@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Item;
 using static DataBaseLib.DB;
 using CommonLib;
 using AppLib;

@@ -4,6 +4,7 @@ using DataBaseLib;
 using static DataBaseLib.DB;
 using System;
 using System.Windows.Forms;
+using DataGrid = DataBaseLib.DataGrid;
 
 namespace Stock
 {

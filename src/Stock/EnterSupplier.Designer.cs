@@ -158,18 +158,18 @@ namespace Stock
       }
       LoadData();
       Thumbs_Image.Tag = "";
-      ImgFileName = DataBaseLib.Location.ImageFileName(Stock.Tag.Supplier.ToString(), Id_Supplier, false);
+      ImgFileName = DataBaseLib.Location.ImageFileName(Stock.Supplier.ToString(), Id_Supplier, false);
       Thumbs_Image.ImgFileName = ImgFileName;
       SetCustomLab();
       Ged_Images.DBConnection = DataBaseLib.DB.Connection.DBConnection;
       Ged_Images.Id_File = AppLib.AppData.Id_File;
       Ged_Images.Id_Ref = Id_Supplier;
-      Ged_Images.Tag = Stock.Tag.Supplier.Tag();
+      Ged_Images.Tag = Stock.Supplier.Tag();
       Ged_Images.RefreshData(-1);
       Ged_Files.DBConnection = DataBaseLib.DB.Connection.DBConnection;
       Ged_Files.Id_File = AppLib.AppData.Id_File;
       Ged_Files.Id_Ref = Id_Supplier;
-      Ged_Files.Tag = Stock.Tag.Supplier.Tag();
+      Ged_Files.Tag = Stock.Supplier.Tag();
       Ged_Files.RefreshData(-1);
       ControlsState();
     }
@@ -354,7 +354,7 @@ namespace Stock
     private void Cb_Misc01_DropDown(object sender, System.EventArgs e)
     {
       string Tname = ((System.Windows.Forms.ComboBox)sender).Name.Substring(3, ((System.Windows.Forms.ComboBox)sender).Name.Length - 3);
-      if (Tname.IndexOf("Misc") > -1) Tname = Stock.Tag.Supplier.ToString() + "_" + Tname;
+      if (Tname.IndexOf("Misc") > -1) Tname = Stock.Supplier.ToString() + "_" + Tname;
       ((System.Windows.Forms.ComboBox)sender).Items.Clear();
       ((System.Windows.Forms.ComboBox)sender).Items.AddRange(DataBaseLib.DBComboBox.Get(Tname, -1));
     }
@@ -363,7 +363,7 @@ namespace Stock
       if (CommonLib.Event.IsDoubleClick(e))
       {
         string Tname = ((System.Windows.Forms.ComboBox)sender).Name.Substring(3, ((System.Windows.Forms.ComboBox)sender).Name.Length - 3);
-        if (Tname.IndexOf("Misc") > -1) Tname = Stock.Tag.Supplier.ToString() + "_" + Tname;
+        if (Tname.IndexOf("Misc") > -1) Tname = Stock.Supplier.ToString() + "_" + Tname;
         DataBaseLib.DBComboBox.EditDlg(Tname, -1);
       }
     }
@@ -377,14 +377,14 @@ namespace Stock
       {
         if (Pan_Misc.Controls[i] is System.Windows.Forms.Label)
         {
-          string Tname = Stock.Tag.Supplier.ToString() + Pan_Misc.Controls[i].Name.Substring(3, Pan_Misc.Controls[i].Name.Length - 3);
+          string Tname = Stock.Supplier.ToString() + Pan_Misc.Controls[i].Name.Substring(3, Pan_Misc.Controls[i].Name.Length - 3);
           Pan_Misc.Controls[i].Text = DataBaseLib.DBCustomLab.Get(Tname, -1);
         }
       }
     }
     private void Lab_Misc01_DoubleClick(object sender, System.EventArgs e)
     {
-      string Tag = Stock.Tag.Supplier.ToString() + ((System.Windows.Forms.Label)sender).Name.Substring(3, ((System.Windows.Forms.Label)sender).Name.Length - 3);
+      string Tag = Stock.Supplier.ToString() + ((System.Windows.Forms.Label)sender).Name.Substring(3, ((System.Windows.Forms.Label)sender).Name.Length - 3);
       CommonLib.Custom.LabelField.Edit(Tag, -1);
       SetCustomLab();
     }

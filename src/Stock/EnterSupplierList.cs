@@ -5,6 +5,7 @@ using DataBaseLib;
 using static DataBaseLib.DB;
 using AppLib;
 using CommonLib;
+using DataGrid = DataBaseLib.DataGrid;
 
 namespace Stock
 {
