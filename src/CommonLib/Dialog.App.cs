@@ -14,11 +14,13 @@ namespace CommonLib
         }
 
         /// <summary>
-        /// Tells the user, as the program starts, which folder holds the data.
+        /// Tells the user, once as the program starts, which folder holds the data and how to move them.
         /// </summary>
         public static void DataBaseLocationInfoMsg()
         {
-            MessageBox.Show("Vos données sont enregistrées dans le dossier :\r\n" + AppLib.Path.Data(false),
+            MessageBox.Show("Vos données sont enregistrées dans le dossier " +
+                (AppLib.AppData.DataLocationDir == AppLib.Path.DataLocationDir.Application ? "du logiciel" : "de l'utilisateur") + " :\r\n" +
+                AppLib.AppData.DataDirectory + "\r\n\r\nPour changer cet emplacement : menu Outils, Localisation de données.",
                 "Emplacement des données", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }

@@ -34,11 +34,21 @@ namespace CommonLib
         }
 
         /// <summary>
-        /// Reminds the user, as the program closes, to back up the database.
+        /// Days after the last backup from which the program, as it closes, reminds the user to back up.
+        /// </summary>
+        const int BackupReminderDays = 7;
+
+        /// <summary>
+        /// Reminds the user, as the program closes, to back up the database when the backup journal
+        /// holds no backup of the last BackupReminderDays days.
         /// </summary>
         public static void DataBaseBackupInfoMsg()
         {
-            MessageBox.Show("Pensez à sauvegarder régulièrement vos données :\r\nmenu Outils, Base de données, Sauvegarde.",
+            DateTime Last = DataBaseLib.Backup.LastBackupDate();
+            if (DateTime.Now - Last < TimeSpan.FromDays(BackupReminderDays)) return;
+            MessageBox.Show((Last == DateTime.MinValue ? "Aucune sauvegarde de vos données n'a encore été faite." :
+                "Votre dernière sauvegarde date du " + Last.ToString("d") + ".") +
+                "\r\nPensez à sauvegarder régulièrement vos données :\r\nmenu Outils, Base de données, Sauvegarde.",
                 "Sauvegarde des données", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }

@@ -319,13 +319,38 @@ namespace DataBaseLib
             }
 
             /// <summary>
-            /// Rebuilds the database file without its free pages.
+            /// "ok" when SQLite finds the database whole, else the faults it finds, one a line.
             /// </summary>
-            public static void CompactSQLiteDataBase(bool AShowMsg)
+            private static string IntegrityCheck()
             {
+                List<string> Result = new List<string>();
+                using (SqliteCommand Cmd = NewCommand("PRAGMA integrity_check"))
+                using (SqliteDataReader R = Cmd.ExecuteReader())
+                    while (R.Read())
+                        Result.Add(R.GetString(0));
+                return string.Join("\r\n", Result);
+            }
+
+            /// <summary>
+            /// Checks the database, rebuilds its indexes when the check finds faults (the repair
+            /// SQLite can make), then rebuilds the file without its free pages. True when the
+            /// database is whole at the end.
+            /// </summary>
+            public static bool CompactSQLiteDataBase(bool AShowMsg)
+            {
+                if (IntegrityCheck() != "ok")
+                    Command.ExecuteNonQuery("REINDEX");
                 Command.ExecuteNonQuery("VACUUM");
+                string Check = IntegrityCheck();
                 if (AShowMsg)
-                    MessageBox.Show("Le compactage de la base de données est terminé.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                {
+                    if (Check == "ok")
+                        MessageBox.Show("Le compactage de la base de données est terminé.\r\nAucune erreur n'a été trouvée.", "Information", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    else
+                        MessageBox.Show("Le compactage de la base de données est terminé, mais des erreurs demeurent :\r\n" + Check +
+                            "\r\n\r\nRestaurez une sauvegarde (menu Outils, Base de données, Restauration).", "Avertissement", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
+                return Check == "ok";
             }
         }
     }
