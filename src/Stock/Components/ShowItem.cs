@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using KeyLib;
 using DataBaseLib;
 using static DataBaseLib.DB;
 using AppLib;

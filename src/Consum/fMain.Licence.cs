@@ -1,0 +1,14 @@
+namespace Consum
+{
+    public partial class fMain
+    {
+        /// <summary>
+        /// The licence check that Timer_Start and Timer_Shareware call: CheckLicenseKey
+        /// (fMain.3.cs), which reads the stored key and has the server check it.
+        /// </summary>
+        private void jhgdxskukuhlygv()
+        {
+            CheckLicenseKey();
+        }
+    }
+}
