@@ -313,6 +313,7 @@ CREATE TABLE [COMBOITEMS] (
   [Id_File] INTEGER,
   [Item_Brand] Text(128),
   [Item_Model] Text(128),
+  [Unit] Text(128),
   [Item_Misc01] Text(128),
   [Item_Misc02] Text(128),
   [Item_Misc03] Text(128),
