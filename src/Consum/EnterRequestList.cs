@@ -106,12 +106,12 @@ namespace Consum
             // RefreshGrid builds this same WHERE line again. Both must filter on the same columns.
             Query_Request.Sql.Lines.Add("WHERE [REQUESTS].[State]=" + Convert.ToInt32(State).ToString() + " AND [REQUESTS].[Id_File]=" + AppData.Id_File.ToString());
             Query_Request.Open();
-            Grid_List.DataSource = Query_Request.DataSet.Tables[0];
 
             // These two columns are added to the table after the query has run and are filled by
             // RefreshGrid. The database never sees them.
             Query_Request.DataSet.Tables[0].Columns.Add("DeliveredState", Type.GetType("System.Int32"));
             Query_Request.DataSet.Tables[0].Columns.Add("Amount", Type.GetType("System.Decimal"));
+            Grid_List.DataSource = Query_Request.DataSet.Tables[0];
             Grid_List.Columns["Id"].Visible = false;
             Grid_List.Columns["Id_File"].Visible = false;
             Grid_List.Columns["Id_Consumer"].Visible = false;

@@ -143,13 +143,13 @@ namespace Consum
             }
             Query_Request.Open();
 
-            // The grid is bound before the two computed columns are added. The table notifies the
-            // binding of new columns, so they still appear in the grid.
-            Grid_Request.DataSource = Query_Request.DataSet.Tables[0];
+            // The two computed columns are added before the grid is bound, so the grid creates
+            // their columns with the others.
             // DeliveredState and Amount do not come from SQL. RefreshRequest fills them in for
             // each row, so they stay empty until then.
             Query_Request.DataSet.Tables[0].Columns.Add("DeliveredState", Type.GetType("System.Int32"));
             Query_Request.DataSet.Tables[0].Columns.Add("Amount", Type.GetType("System.Decimal"));
+            Grid_Request.DataSource = Query_Request.DataSet.Tables[0];
                                 
             Grid_Request.Columns["Id"].Visible             = false;
             Grid_Request.Columns["Id_File"].Visible        = false;
@@ -273,10 +273,10 @@ namespace Consum
             Query_Order.Sql.Lines.Add("WHERE [ORDERS].[State]=" + Convert.ToInt32(Stock.Order.TState.Checked).ToString() + " AND [ORDERS].[Id_File]=" + AppLib.AppData.Id_File.ToString());
             Query_Order.Open();
             
-            Grid_Order.DataSource = Query_Order.DataSet.Tables[0];
-            // Computed columns added after binding, filled in by RefreshOrder.
+            // Computed columns added before binding, filled in by RefreshOrder.
             Query_Order.DataSet.Tables[0].Columns.Add("DeliveredState", Type.GetType("System.Int32"));
             Query_Order.DataSet.Tables[0].Columns.Add("Amount", Type.GetType("System.Decimal"));
+            Grid_Order.DataSource = Query_Order.DataSet.Tables[0];
 
             Grid_Order.Columns["Id"].Visible            = false;
             Grid_Order.Columns["Id_File"].Visible       = false;

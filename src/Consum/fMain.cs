@@ -573,7 +573,7 @@ namespace Consum
         }
         void Menu_File_Properties_Click(object sender, EventArgs e)
         {
-            AppLib.AppProperties.EditDlg();
+            AppProperties.EditDlg();
         }
         void Menu_File_Exit_Click(object sender, EventArgs e)
         {

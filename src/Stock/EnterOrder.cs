@@ -158,6 +158,8 @@ namespace Stock
 			Query_OrderDetail.Sql.Lines.Add("WHERE [ORDERSDETAIL].[Id_File]=" + AppData.Id_File.ToString() + " AND [ORDERSDETAIL].[Id_Order]=" + Id_Order.ToString());
 			Query_OrderDetail.Open();
 
+			if (State != Order.TState.Prepare)
+				Query_OrderDetail.DataSet.Tables[0].Columns.Add("State", Type.GetType("System.Int32"));
 			Grid_OrderDetail.DataSource = Query_OrderDetail.DataSet.Tables[0];
 			Grid_OrderDetail.Columns["Id"].Visible = false;					
 			Grid_OrderDetail.Columns["Id_File"].Visible = false;					
@@ -170,11 +172,9 @@ namespace Stock
 			Grid_OrderDetail.Columns["Delivered"].Visible = false;
 			if (State != Order.TState.Prepare)
 			{
-				// The State column exists only outside Prepare. It is added to the bound table
-				// after the grid is bound, so the grid creates a matching column that the next
-				// lines style. ControlsSize and the cell painter look it up under the same
-				// condition.
-				Query_OrderDetail.DataSet.Tables[0].Columns.Add("State", Type.GetType("System.Int32"));
+				// The State column exists only outside Prepare. It is added to the table before
+				// the grid is bound, so the grid creates a matching column that the next lines
+				// style. ControlsSize and the cell painter look it up under the same condition.
 				Grid_OrderDetail.Columns["State"].HeaderText = "";
 				Grid_OrderDetail.Columns["State"].Width = 21;
 				Grid_OrderDetail.Columns["State"].DisplayIndex = 0;

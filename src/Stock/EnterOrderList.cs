@@ -72,12 +72,12 @@ namespace Stock
 			// ReplaceWhereLine whenever the stage changes.
 			Query_Order.Sql.Lines.Add("WHERE [ORDERS].[State]=" + Convert.ToInt32(State).ToString() + " AND [ORDERS].[Id_File]=" + AppData.Id_File.ToString());
 			Query_Order.Open();
-			Grid_List.DataSource = Query_Order.DataSet.Tables[0];
 
 			// These two columns are not in the SQL; RefreshGrid fills them for each row. They must
 			// exist before the column setup below, which looks them up by name.
 			Query_Order.DataSet.Tables[0].Columns.Add("DeliveredState", Type.GetType("System.Int32"));
 			Query_Order.DataSet.Tables[0].Columns.Add("Amount", Type.GetType("System.Decimal"));
+			Grid_List.DataSource = Query_Order.DataSet.Tables[0];
 
 			// These columns are hidden rather than left out of the query, because RefreshGrid
 			// reads Id, Ordered and Delivered from every row.

@@ -269,5 +269,12 @@ namespace Stock
 				DBQuery.Dispose();
 			}
 		}
+
+		// SHELL: completed by the import/export issue.
+		public class Consumers
+		{
+			public static string[] FieldsList = new string[0];
+			public static void Start(string[] ADataList, string[] ALinkList, string ASeparator) { }
+		}
 	}
 }

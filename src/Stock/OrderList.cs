@@ -36,11 +36,11 @@ namespace Stock
             Query_Order.Sql.Lines.Add("FROM [ORDERS] LEFT JOIN [SUPPLIER] ON [ORDERS].[Id_Supplier] = [SUPPLIER].[Id]");
             Query_Order.Sql.Lines.Add("WHERE [ORDERS].[State]=" + Convert.ToInt32(State).ToString() + " AND [ORDERS].[Id_File]=" + AppLib.AppData.Id_File.ToString());
             Query_Order.Open();
-            Grid_List.DataSource = Query_Order.DataSet.Tables[0];
             // These columns are computed on the client and filled by RefreshGrid. They must exist
             // before the column setup below, which looks them up by name.
             Query_Order.DataSet.Tables[0].Columns.Add("DeliveredState", Type.GetType("System.Int32"));
             Query_Order.DataSet.Tables[0].Columns.Add("Amount", Type.GetType("System.Decimal"));
+            Grid_List.DataSource = Query_Order.DataSet.Tables[0];
             Grid_List.Columns["Id"].Visible = false;
             Grid_List.Columns["Id_File"].Visible = false;
             Grid_List.Columns["Id_Supplier"].Visible = false;
