@@ -270,8 +270,8 @@ namespace Consum
             // 
             // fMain
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.ClientSize = new System.Drawing.Size(1008, 729);
             this.Controls.Add(this.UpdateVersionBtnCtrl);
             this.Controls.Add(this.Btn_Erase_Demo_Data);

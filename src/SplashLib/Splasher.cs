@@ -17,6 +17,8 @@ namespace SplashLib
             Close();
             _Splash = (Form)Activator.CreateInstance(ASplashType);
             _Splash.Show();
+            // The window is mapped and painted before the loading holds the thread.
+            Application.DoEvents();
             _Splash.Refresh();
         }
 
