@@ -72,7 +72,9 @@ public class DbToolsTests
         BDObject.SetIntValue(1, "Order", "Counter", 7);
         BDObject.SetIntValue(1, "Request", "Counter", 5);
         File.WriteAllBytes(Location.ImageFileName("Item", 1, false), new byte[] { 1 });
-        File.WriteAllText(Location.DataFilesPath() + "1.f", "");
+        // The attached documents and images, where the records' document lists keep them.
+        File.WriteAllText(MiscCtrl.Ged.DocFileName("DOCUMENTFILE", 1, "devis.pdf"), "");
+        File.WriteAllText(MiscCtrl.Ged.DocFileName("DOCUMENTIMG", 1, "photo.png"), "");
 
         Assert.True(Consum.Data.DeleteAll());
         foreach (string T in Tables) Assert.True(DB.Tools.IsTableEmpty(T), T);

@@ -125,11 +125,14 @@ namespace MiscCtrl
             }
         }
 
-        /// <summary>File of the document AId in the data folder.</summary>
+        /// <summary>
+        /// File of the document AId in the data folder: ".jpg" for an image and ".f" for a document,
+        /// the files that erasing the data removes; the document's own name stays in FileName.
+        /// </summary>
         public static string DocFileName(string ATable, int AId, string AFileName)
         {
-            return (ATable == "DOCUMENTIMG" ? DataBaseLib.Location.DataImagesPath() : DataBaseLib.Location.DataFilesPath()) +
-                ATable + AId.ToString() + Path.GetExtension(AFileName);
+            return ATable == "DOCUMENTIMG" ? DataBaseLib.Location.DataImagesPath() + ATable + AId.ToString() + ".jpg" :
+                DataBaseLib.Location.DataFilesPath() + ATable + AId.ToString() + ".f";
         }
 
         protected static SqliteCommand NewCommand(SqliteConnection AConnection, string ASql, params object[] AValues)
