@@ -382,8 +382,8 @@ namespace Consum
 			{
 				DeptYearConso[Month - 1] = 0;
 				// strftime returns text such as '03'. Adding 0 turns it into a number, so it
-				// compares equal to Month.
-				ValueReturn = Command.ExeScalar("SUM([MOVEMENT].[Quantity] * [MOVEMENT].[Price])", "[MOVEMENT] LEFT JOIN [CONSUMER] ON [MOVEMENT].[Id_Ref] = [CONSUMER].[Id] LEFT JOIN [DEPARTMENT] ON [CONSUMER].[Id_Department] = [DEPARTMENT].[Id]", "strftime('%Y', MoveDate)+0=" + AYear.ToString() + " AND strftime('%m', MoveDate)+0=" + Month.ToString() + (ADepartmentId > -1 ? " AND [DEPARTMENT].[Id]=" + ADepartmentId.ToString() : ""), "");
+				// compares equal to Month. Only outgoing movements (Direction 2) are consumption.
+				ValueReturn = Command.ExeScalar("SUM([MOVEMENT].[Quantity] * [MOVEMENT].[Price])", "[MOVEMENT] LEFT JOIN [CONSUMER] ON [MOVEMENT].[Id_Ref] = [CONSUMER].[Id] LEFT JOIN [DEPARTMENT] ON [CONSUMER].[Id_Department] = [DEPARTMENT].[Id]", "[MOVEMENT].[Direction]=2 AND strftime('%Y', MoveDate)+0=" + AYear.ToString() + " AND strftime('%m', MoveDate)+0=" + Month.ToString() + (ADepartmentId > -1 ? " AND [DEPARTMENT].[Id]=" + ADepartmentId.ToString() : ""), "");
 				if(ValueReturn != DBNull.Value)
 					DeptYearConso[Month - 1] = Convert.ToDecimal(ValueReturn);
 
@@ -443,10 +443,10 @@ namespace Consum
 			if(ValueReturn != DBNull.Value)
 				BudgetAmount = Convert.ToDecimal(ValueReturn);
 
-			// récupération de la consommation du service par année
+			// récupération de la consommation du service par année (sorties, Direction 2)
 			decimal ConsoAmount = 0;
 
-			ValueReturn = Command.ExeScalar("SUM([MOVEMENT].[Quantity] * [MOVEMENT].[Price])", "[MOVEMENT] LEFT JOIN [CONSUMER] ON [MOVEMENT].[Id_Ref] = [CONSUMER].[Id] LEFT JOIN [DEPARTMENT] ON [CONSUMER].[Id_Department] = [DEPARTMENT].[Id]", "strftime('%Y', MoveDate)='" + AYear.ToString() + "'" + (ADepartmentId > -1 ? " AND [DEPARTMENT].[Id]=" + ADepartmentId.ToString() : ""), "");
+			ValueReturn = Command.ExeScalar("SUM([MOVEMENT].[Quantity] * [MOVEMENT].[Price])", "[MOVEMENT] LEFT JOIN [CONSUMER] ON [MOVEMENT].[Id_Ref] = [CONSUMER].[Id] LEFT JOIN [DEPARTMENT] ON [CONSUMER].[Id_Department] = [DEPARTMENT].[Id]", "[MOVEMENT].[Direction]=2 AND strftime('%Y', MoveDate)='" + AYear.ToString() + "'" + (ADepartmentId > -1 ? " AND [DEPARTMENT].[Id]=" + ADepartmentId.ToString() : ""), "");
 			if(ValueReturn != DBNull.Value)
 				ConsoAmount = Convert.ToDecimal(ValueReturn);
 
