@@ -51,7 +51,7 @@ public class DataBaseLibTests
         Q.Refresh();
         Assert.True(Q.Locate(IdB));
         Assert.Equal("B", Q.GetField("Code"));
-        Assert.Equal(2.5m, Q.GetField("Stock"));
+        Assert.Equal(2.5m, Convert.ToDecimal(Q.GetField("Stock")));
         Assert.Equal(new DateTime(2024, 3, 10, 8, 30, 0), Q.GetField("Add_Date"));
         Assert.Equal(DBNull.Value, Q.GetField("Img"));
         Q.SetField("Code", "B2");
