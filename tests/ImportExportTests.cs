@@ -107,6 +107,6 @@ public class ImportExportTests
         Assert.Equal(new[] { "Code;Marque;Stock", "A1;Bic;4", "B2;Clairefontaine;12" }, File.ReadAllLines(Dir + "export.csv"));
         DB.Command.Delete("ITEM", "Id_File=1");
         ImportItems(Dir + "export.csv", 1);
-        Assert.Equal("A1Bic4,B2Clairefontaine12", Sql("group_concat(Code || Brand || Stock)", "ITEM", "Id_File=1"));
+        Assert.Equal("A1Bic4,B2Clairefontaine12", Sql("group_concat(Code || Brand || CAST(Stock AS INTEGER))", "ITEM", "Id_File=1"));
     }
 }

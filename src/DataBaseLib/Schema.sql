@@ -1,5 +1,5 @@
 -- Schema of a new database (consum.db), run by DB.Initialization when the file is missing.
--- Id_File is the company file a row belongs to. Dates are ISO text, amounts and quantities REAL, so that SQL divides them as decimals.
+-- Id_File is the company file a row belongs to. Dates are ISO text, amounts and quantities DOUBLE (REAL storage), so that SQL divides them as decimals.
 -- BDOBJECT keeps the values of BDObject (counters, options), CUSTOMLAB one row of custom field labels
 -- per file, COMBOITEMS the value lists of the combo boxes (one column per list, one value per row).
 CREATE TABLE [USERLOG] (
@@ -106,12 +106,12 @@ CREATE TABLE [ITEM] (
   [Comment] TEXT,
   [WebSite] Text(128),
   [Unit] Text(128),
-  [Stock] REAL DEFAULT 0,
-  [StockMini] REAL DEFAULT 0,
-  [StockMaxi] REAL DEFAULT 0,
-  [StockAlarm] REAL DEFAULT 0,
-  [PurchasePrice] REAL DEFAULT 0,
-  [SalePrice] REAL DEFAULT 0,
+  [Stock] DOUBLE DEFAULT 0,
+  [StockMini] DOUBLE DEFAULT 0,
+  [StockMaxi] DOUBLE DEFAULT 0,
+  [StockAlarm] DOUBLE DEFAULT 0,
+  [PurchasePrice] DOUBLE DEFAULT 0,
+  [SalePrice] DOUBLE DEFAULT 0,
   [Img] BLOB,
   [Misc01] Text(128),
   [Misc02] Text(128),
@@ -132,8 +132,8 @@ CREATE TABLE [MOVEMENT] (
   [Id_Ref] INTEGER,
   [Direction] INTEGER,
   [MoveDate] DATETIME,
-  [Quantity] REAL DEFAULT 0,
-  [Price] REAL DEFAULT 0,
+  [Quantity] DOUBLE DEFAULT 0,
+  [Price] DOUBLE DEFAULT 0,
   [Reference] Text(128),
   [Description] TEXT,
   [Comment] TEXT);
@@ -144,7 +144,7 @@ CREATE TABLE [ORDERS] (
   [OrderDate] DATETIME,
   [OrderNo] Text(128),
   [CustomerNo] Text(128),
-  [ShippingCost] REAL DEFAULT 0,
+  [ShippingCost] DOUBLE DEFAULT 0,
   [Description] TEXT,
   [Comment] TEXT,
   [State] INTEGER);
@@ -157,9 +157,9 @@ CREATE TABLE [ORDERSDETAIL] (
   [Reference] Text(128),
   [Description] TEXT,
   [Comment] TEXT,
-  [Quantity] REAL DEFAULT 0,
-  [Delivered] REAL DEFAULT 0,
-  [Price] REAL DEFAULT 0);
+  [Quantity] DOUBLE DEFAULT 0,
+  [Delivered] DOUBLE DEFAULT 0,
+  [Price] DOUBLE DEFAULT 0);
 CREATE TABLE [CONSUMER] (
   [Id] INTEGER PRIMARY KEY AUTOINCREMENT,
   [Id_File] INTEGER,
@@ -208,7 +208,7 @@ CREATE TABLE [DEPARTMENTBUDGET] (
   [Id_File] INTEGER,
   [Id_Department] INTEGER,
   [BudgetYear] INTEGER,
-  [BudgetValue] REAL DEFAULT 0);
+  [BudgetValue] DOUBLE DEFAULT 0);
 CREATE TABLE [REQUESTS] (
   [Id] INTEGER PRIMARY KEY AUTOINCREMENT,
   [Id_File] INTEGER,
@@ -226,9 +226,9 @@ CREATE TABLE [REQUESTSDETAIL] (
   [RequestDate] DATETIME,
   [Reference] Text(128),
   [Comment] TEXT,
-  [Quantity] REAL DEFAULT 0,
-  [Delivered] REAL DEFAULT 0,
-  [Price] REAL DEFAULT 0);
+  [Quantity] DOUBLE DEFAULT 0,
+  [Delivered] DOUBLE DEFAULT 0,
+  [Price] DOUBLE DEFAULT 0);
 CREATE TABLE [TREE_CATEGORY] (
   [Id] INTEGER PRIMARY KEY AUTOINCREMENT,
   [Id_File] INTEGER,
