@@ -102,7 +102,7 @@ public class RequestTests
             F => Call(F, "Menu_RequestDetail_Edit_Click"),
             D => SetLine(D, 8),
             F => Ok(F));
-        Assert.Equal("1|2|8|4|" + Id, Sql("COUNT(*) || '|' || MAX(Id_Item) || '|' || MAX(Quantity) || '|' || MAX(Price) || '|' || MAX(Id_Request)", "REQUESTSDETAIL"));
+        Assert.Equal("1|2|8|4|" + Id, Sql("COUNT(*) || '|' || MAX(Id_Item) || '|' || printf('%g', MAX(Quantity)) || '|' || printf('%g', MAX(Price)) || '|' || MAX(Id_Request)", "REQUESTSDETAIL"));
         Assert.Equal(32M, Request.GetRequestAmount(Id));
     }
 
@@ -126,8 +126,8 @@ public class RequestTests
             F => Deliver(F, 1), M => { Shown = M.Text; M.Close(); },
             F => Ok(F));
         Assert.Equal("Information", Shown);
-        Assert.Equal("14|7", Sql("GROUP_CONCAT(Stock + 0, '|')", "ITEM"));
-        Assert.Equal("1,2,6,2.5|1,2,3,4", Sql("GROUP_CONCAT(Id_Ref || ',' || Direction || ',' || (Quantity + 0) || ',' || (Price + 0), '|')", "(SELECT * FROM MOVEMENT WHERE Direction=2 ORDER BY Id_Item)"));
+        Assert.Equal("14|7", Sql("GROUP_CONCAT(printf('%g', Stock), '|')", "ITEM"));
+        Assert.Equal("1,2,6,2.5|1,2,3,4", Sql("GROUP_CONCAT(Id_Ref || ',' || Direction || ',' || printf('%g', Quantity) || ',' || printf('%g', Price), '|')", "(SELECT * FROM MOVEMENT WHERE Direction=2 ORDER BY Id_Item)"));
         Assert.Equal("9", Sql("SUM(Delivered + 0)", "REQUESTSDETAIL"));
 
         // The list's Confirmer then moves it to the archives.
