@@ -14,7 +14,17 @@ namespace CommonLib
         public static void Web(String AUrl)
         {
             if (AUrl.IndexOf("://") < 0) AUrl = "http://" + AUrl;
-            Process.Start(AUrl);
+            Open(AUrl);
+        }
+
+        /// <summary>
+        /// Opens a file or address with the desktop's opener: xdg-open under Linux (Mono's shell
+        /// execute does not reach it), the shell under Windows.
+        /// </summary>
+        private static void Open(String AName)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix) Process.Start("xdg-open", "\"" + AName + "\"");
+            else Process.Start(AName);
         }
 
         /// <summary>
@@ -23,7 +33,7 @@ namespace CommonLib
         public static void Doc()
         {
             string FileName = Path.ChangeExtension(Application.ExecutablePath, ".pdf");
-            if (File.Exists(FileName)) Process.Start(FileName);
+            if (File.Exists(FileName)) Open(FileName);
             else MessageBox.Show("La documentation est introuvable :\r\n" + FileName, "Documentation",
                 MessageBoxButtons.OK, MessageBoxIcon.Information);
         }

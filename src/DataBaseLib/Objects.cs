@@ -51,6 +51,11 @@ namespace DataBaseLib
         {
             SetValue(AId_File, AObject, AName, AValue.ToString(CultureInfo.InvariantCulture));
         }
+
+        public static void SetStringValue(int AId_File, string AObject, string AName, string AValue)
+        {
+            SetValue(AId_File, AObject, AName, AValue);
+        }
     }
 
     /// <summary>
