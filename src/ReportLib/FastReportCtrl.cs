@@ -87,10 +87,17 @@ namespace ReportLib
             }
         }
 
+        /// <summary>
+        /// When set (by a test), ShowPreview hands it the built report instead of showing the
+        /// preview window.
+        /// </summary>
+        public static Action<Report> Preview;
+
         public static void ShowPreview(string AName, string AXml)
         {
             using (Report R = BuildReport(AName, AXml))
-                R.Show();
+                if (Preview != null) Preview(R);
+                else R.Show();
         }
 
         /// <summary>
