@@ -72,6 +72,32 @@ public class ReportTests : IDisposable
         });
     }
 
+    // The request and order list forms print their list sorted by the grid's column, computed
+    // ones included, named as a column of REQUESTS or ORDERS.
+    [Fact]
+    public void ListsSortedByTheGridsComputedColumns()
+    {
+        int Martin = Row("CONSUMER", "Id_File", 1, "Name", "Martin");
+        int Bernard = Row("CONSUMER", "Id_File", 1, "Name", "Bernard");
+        int Small = Row("REQUESTS", "Id_File", 1, "Id_Consumer", Martin, "RequestNo", "DEM-1", "State", 0);
+        int Big = Row("REQUESTS", "Id_File", 1, "Id_Consumer", Bernard, "RequestNo", "DEM-2", "State", 0);
+        Row("REQUESTS", "Id_File", 1, "Id_Consumer", Bernard, "RequestNo", "DEM-3", "State", 1);
+        Row("REQUESTSDETAIL", "Id_File", 1, "Id_Request", Small, "Quantity", 1, "Price", 2m);
+        Row("REQUESTSDETAIL", "Id_File", 1, "Id_Request", Big, "Quantity", 5, "Price", 2m);
+        Run(() => Consum.Reports.Request.List(Consum.Request.TState.Prepare, "", "[REQUESTS].[Amount] DESC"),
+            R => Assert.Equal(new[] { "DEM-2", "DEM-1" }, Column(R, "dsREQUESTLIST", "Numéro")));
+        Run(() => Consum.Reports.Request.List(Consum.Request.TState.Prepare, "", "[REQUESTS].[ConsumerName] ASC"),
+            R => Assert.Equal(new[] { "Bernard", "Martin" }, Column(R, "dsREQUESTLIST", "Nom")));
+
+        int Supplier = Row("SUPPLIER", "Id_File", 1, "CompanyName", "Fournitures SA");
+        int Waiting = Row("ORDERS", "Id_File", 1, "Id_Supplier", Supplier, "OrderNo", "CDE-1", "State", 1);
+        int Delivered = Row("ORDERS", "Id_File", 1, "Id_Supplier", Supplier, "OrderNo", "CDE-2", "State", 1);
+        Row("ORDERSDETAIL", "Id_File", 1, "Id_Order", Waiting, "Quantity", 3, "Delivered", 0);
+        Row("ORDERSDETAIL", "Id_File", 1, "Id_Order", Delivered, "Quantity", 3, "Delivered", 3);
+        Run(() => Stock.Reports.SupplierOrder.List(Stock.Order.TState.Checked, "", "[ORDERS].[DeliveredState] ASC"),
+            R => Assert.Equal(new[] { "CDE-2", "CDE-1" }, Column(R, "dsORDERLIST", "Numéro")));
+    }
+
     [Fact]
     public void AlarmItemListHoldsTheItemsUnderTheirAlarmLevel()
     {
