@@ -268,6 +268,10 @@ namespace Consum
             this.pieChartControl_DepartmentState.Size = new System.Drawing.Size(275, 312);
             this.pieChartControl_DepartmentState.TabIndex = 60;
             // 
+            // MainMenu
+            // 
+            this.MainMenu.Font = new System.Drawing.Font("Arial", 8.25F);
+            // 
             // fMain
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
