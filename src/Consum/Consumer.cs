@@ -107,6 +107,8 @@ namespace Consum
 			lDlg.Id_Consumer = AId;
 			if (lDlg.ShowDialog() == DialogResult.OK)
 			{
+				// A new consumer's id goes back to the caller, which reselects its row.
+				AId = lDlg.Id_Consumer;
 				lResult = true;
 			}
 			lDlg.Dispose();

@@ -477,6 +477,9 @@ namespace Consum
         #region "Toolstrip"
         private void MenuStrip_Add_Click(object sender, EventArgs e)
         {
+            // The shown department is saved first, as on a tree move, or LoadData drops its changes.
+            if (TreeView.SelectedNode != null)
+                SaveData();
             LoadData(-1);
             Ed_Title.Focus();
             Add = true;
