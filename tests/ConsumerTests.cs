@@ -121,7 +121,7 @@ public class ConsumerTests
             // A second department added at once: the shown one is saved with its budget first.
             ("EnterDepartment", F => { Click(F, "Btn_Add"); Get<TextBox>(F, "Ed_Title").Text = "Informatique"; Click(F, "Btn_Budget_Add"); }),
             ("EnterDepartmentBudget", F => { Assert.Equal(Year, Get<NumericUpDown>(F, "Ed_Year").Value); Get<NumericUpDown>(F, "Ed_Value").Value = 1000; Click(F, "Btn_Ok"); }),
-            ("EnterDepartment", F => { Get<DataGridView>(F, "Grid_Budget").Rows[0].Selected = true; Click(F, "Btn_Budget_Edit"); }),
+            ("EnterDepartment", F => Click(F, "Btn_Budget_Edit")),
             ("EnterDepartmentBudget", F => { Get<NumericUpDown>(F, "Ed_Value").Value = 100; Click(F, "Btn_Ok"); }),
             ("EnterDepartment", F => Click(F, "Btn_Close")));
         int Buy = DB.Command.GetId("DEPARTMENT", "Title='Achats'"), It = DB.Command.GetId("DEPARTMENT", "Title='Informatique'");

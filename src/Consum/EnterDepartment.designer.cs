@@ -364,6 +364,8 @@ namespace Consum
                         Query_Budget.SetField("Id_Department", Id_Department);
                         Query_Budget.SetField("BudgetYear", LBYear);
                         Query_Budget.SetField("BudgetValue", LBValue);
+                        // Mono selects no row that appears in an empty grid, as Windows does, and Edit reads the selected row.
+                        if (Grid_Budget.SelectedRows.Count == 0) Grid_Budget.Rows[0].Selected = true;
                     }
                     else
                     {
