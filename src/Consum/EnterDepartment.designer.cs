@@ -364,6 +364,8 @@ namespace Consum
                         Query_Budget.SetField("Id_Department", Id_Department);
                         Query_Budget.SetField("BudgetYear", LBYear);
                         Query_Budget.SetField("BudgetValue", LBValue);
+                        // Mono selects no row that appears in an empty grid, as Windows does, and Edit reads the selected row.
+                        if (Grid_Budget.SelectedRows.Count == 0) Grid_Budget.Rows[0].Selected = true;
                     }
                     else
                     {
@@ -477,6 +479,9 @@ namespace Consum
         #region "Toolstrip"
         private void MenuStrip_Add_Click(object sender, EventArgs e)
         {
+            // The shown department is saved first, as on a tree move, or LoadData drops its changes.
+            if (TreeView.SelectedNode != null)
+                SaveData();
             LoadData(-1);
             Ed_Title.Focus();
             Add = true;
