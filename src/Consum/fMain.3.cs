@@ -30,13 +30,13 @@ namespace Consum
 
         private void Menu_AlarmItemOrder_New_Click(object sender, EventArgs e)
         {
-            if (Stock.Item.AddInOrder(true, DataBaseLib.DataGrid.GetSelectedRowId(Grid_PurchaseItem)))
+            if (Stock.Item.AddInOrder(true, DataBaseLib.DataGrid.GetSelectedRowId(Grid_AlarmItem)))
                 RefreshAllData();
         }
 
         private void Menu_AlarmItemOrder_Add_Click(object sender, EventArgs e)
         {
-            if (Stock.Item.AddInOrder(false, DataBaseLib.DataGrid.GetSelectedRowId(Grid_PurchaseItem)))
+            if (Stock.Item.AddInOrder(false, DataBaseLib.DataGrid.GetSelectedRowId(Grid_AlarmItem)))
                 RefreshAllData();
         }
 

@@ -415,13 +415,13 @@ namespace Stock
 		{
 			if (State == Order.TState.Prepare)
 			{
-				// In Prepare the customer number is filled from the supplier's account only while
-				// the field is empty. A value already entered or loaded is never replaced.
+				// In Prepare the customer number is filled from the chosen supplier's account only
+				// while the field is empty. A value already entered or loaded is never replaced.
+				Id_Supplier = Supplier.List.GetId(Cb_Supplier);
 				if ((Ed_CustomerNo.Text == string.Empty) && (Id_Supplier != -1))
 				{
 					Ed_CustomerNo.Text = DataBaseLib.DB.Direct.GetField("SUPPLIER", "CustomerAccount", Id_Supplier).ToString();
 				}
-				Id_Supplier = Supplier.List.GetId(Cb_Supplier);
 			}
 			ShowSupplierInfo(Id_Supplier);
 		}
@@ -572,8 +572,9 @@ namespace Stock
 				int Id_OrderDetail = DataGrid.GetSelectedRowId(Grid_OrderDetail);
 
 				// Cancelling resets the delivered quantity of the whole line to zero, whatever
-				// number of deliveries made it up.
+				// number of deliveries made it up, and takes that quantity back out of stock.
 				Direct.SetField("ORDERSDETAIL", "Delivered", Id_OrderDetail, 0);
+				Direct.SetField("ITEM", "Stock", IdItem, Convert.ToDecimal(Direct.GetField("ITEM", "Stock", IdItem)) - Quantity);
 
 				RefreshOrderDetailGrid(Id_OrderDetail);
 			}
