@@ -49,8 +49,12 @@ namespace MiscCtrl
                 // The current path is selected again: each node's key is its path.
                 TreeNode[] Found = Tree.Nodes.Find(Text, true);
                 if (Found.Length > 0) Tree.SelectedNode = Found[0];
-                if (Dlg.ShowDialog(this) == DialogResult.OK && Tree.SelectedNode != null)
-                    Text = Tree.SelectedNode.FullPath;
+                // Mono forgets the tree's selection once the dialog closes, so the path is kept
+                // as the node is selected.
+                string Path = Tree.SelectedNode == null ? null : Tree.SelectedNode.FullPath;
+                Tree.AfterSelect += delegate { Path = Tree.SelectedNode.FullPath; };
+                if (Dlg.ShowDialog(this) == DialogResult.OK && Path != null)
+                    Text = Path;
             }
         }
     }

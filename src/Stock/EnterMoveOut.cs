@@ -68,7 +68,8 @@ namespace Stock
         Query_MoveOut.SetField("Direction", Convert.ToInt32(Movement.TDirection.Out));
         Query_MoveOut.SetField("MoveDate", DateTime.Now);
         Query_MoveOut.SetField("Quantity", 1);
-        Query_MoveOut.SetField("Price", Convert.ToDecimal(DB.Direct.GetField("ITEM", "SalePrice", Id_Item)));
+        // Consumables go out at their average purchase price (the label Enter_Load sets), items at their sale price.
+        Query_MoveOut.SetField("Price", Item.Type == Item.TType.Consumables ? Item.GetMediumPrice(Id_Item) : Convert.ToDecimal(DB.Direct.GetField("ITEM", "SalePrice", Id_Item)));
       }
       else
       {

@@ -90,6 +90,8 @@ namespace Stock
         public static bool EditDlg(ref int AId, string ABarCode)
         {
             bool Result = false;
+            // The unregistered copy adds no item past its limitation (SharewareLib.Data.Limitation).
+            if (AId == -1 && !SharewareLib.Shareware.CanAddRecord("ITEM")) return Result;
 
             EnterItem F = new EnterItem();
             F.Id_Item = AId;
