@@ -327,6 +327,8 @@ namespace Stock
 		private void InitializeComponent()
 		{
 			SuspendLayout();
+			Grid_List.Name = "Grid_List";
+			Grid_Movement.Name = "Grid_Movement";
 			Pan_BottomDlg.Dock = DockStyle.Bottom;
 			Pan_BottomDlg.Height = 20;
 			AddBtn("Fermer", 86, DockStyle.Right, delegate { Close(); });

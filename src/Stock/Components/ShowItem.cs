@@ -158,8 +158,9 @@ namespace Stock.Components
                     {
                         // A null picture clears the box so the previous article's image does not
                         // remain. If decoding fails, the message is shown and the old image stays.
+                        // The JPEG is copied into a bitmap, which Mono's picture box draws.
                         if (Q.GetField("Img") != DBNull.Value)
-                            Img_Image.Image = System.Drawing.Image.FromStream(new MemoryStream((byte[])Q.GetField("Img")));
+                            Img_Image.Image = new System.Drawing.Bitmap(System.Drawing.Image.FromStream(new MemoryStream((byte[])Q.GetField("Img"))));
                         else
                             Img_Image.Image = null;
                     }
