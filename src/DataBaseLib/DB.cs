@@ -287,9 +287,12 @@ namespace DataBaseLib
                 Execute("UPDATE " + ATable + " SET [" + AField + "]=@p1 WHERE " + Where(ATable, AId), AId, AValue);
             }
 
+            /// <summary>
+            /// True for a value the database holds no data for: null or DBNull.
+            /// </summary>
             public static bool IsEmpty(object AValue)
             {
-                return AValue == null || AValue == DBNull.Value || AValue.ToString() == "";
+                return AValue == null || AValue == DBNull.Value;
             }
         }
 

@@ -61,7 +61,7 @@ namespace MiscCtrl
                     (UseFileId ? " WHERE Id_File=" + AppLib.AppData.Id_File.ToString() : ""));
                 Query.Open();
                 for (; !Query.Eof; Query.Next())
-                    if (!DataBaseLib.DB.Direct.IsEmpty(Query.GetField("Value")) && !Values.Contains(Query.GetField("Value").ToString()))
+                    if (Query.GetField("Value").ToString() != "" && !Values.Contains(Query.GetField("Value").ToString()))
                         Values.Add(Query.GetField("Value").ToString());
                 Query.Dispose();
             }

@@ -183,6 +183,11 @@ namespace Stock
 			Query_Item.Sql.Lines.Add("WHERE [ITEM].[Id]=" + Id_Item.ToString());
 			try
 			{
+				if (Direct.IsEmpty(ImgFileName))
+				{
+					Query_Item.Sql.Lines[0] = Query_Item.Sql.Lines[0].Replace("m]", "me");
+				}
+
 				Query_Item.Open();
 			}
 			catch (Exception)
