@@ -36,21 +36,6 @@ public class OrderTests
     }
 
     /// <summary>Runs each action on the newest open form, one per dialog that opens during ABody.</summary>
-    private static void WithDialogs(Action ABody, params Action<Form>[] AActions)
-    {
-        int Step = 0;
-        Timer T = new Timer { Interval = 100 };
-        T.Tick += delegate
-        {
-            if (Step >= AActions.Length) { T.Stop(); return; }
-            AActions[Step++](Application.OpenForms[Application.OpenForms.Count - 1]);
-        };
-        T.Start();
-        try { ABody(); }
-        finally { T.Stop(); T.Dispose(); }
-        Assert.Equal(AActions.Length, Step);
-    }
-
     private static T Find<T>(Form AForm, string AName) where T : Control
     {
         return (T)AForm.Controls.Find(AName, true)[0];
@@ -64,7 +49,7 @@ public class OrderTests
 
     private static void Deliver(int AId_Order, int AId_OrderDetail, decimal AQuantity, decimal AOffered)
     {
-        WithDialogs(() => Assert.True(EnterOrder.EditDeliveryDetailDlg(ref AId_OrderDetail, AId_Order)), F =>
+        TestData.WithDialogs(() => Assert.True(EnterOrder.EditDeliveryDetailDlg(ref AId_OrderDetail, AId_Order)), F =>
         {
             MiscCtrl.NumericTextBox Qty = Find<MiscCtrl.NumericTextBox>(F, "Ed_Quantity");
             // What remains to deliver is offered, and no more can be entered.
@@ -79,11 +64,11 @@ public class OrderTests
     {
         BDObject.SetIntValue(AppLib.AppData.Id_File, "Order", "Counter", 7);
         int Id = -1;
-        WithDialogs(() => Assert.False(Order.EditDlg(ref Id, Order.TState.Prepare)), F => Click(F, "Btn_Cancel"));
+        TestData.WithDialogs(() => Assert.False(Order.EditDlg(ref Id, Order.TState.Prepare)), F => Click(F, "Btn_Cancel"));
         Assert.Equal(0, Count("ORDERS", "1=1"));
         Assert.Equal(7, Order.GetOrderNumber());
 
-        WithDialogs(() => Assert.True(Order.EditDlg(ref Id, Order.TState.Prepare)), F =>
+        TestData.WithDialogs(() => Assert.True(Order.EditDlg(ref Id, Order.TState.Prepare)), F =>
         {
             Assert.Equal("7", Find<TextBox>(F, "Ed_OrderNo").Text);
             Find<ComboBox>(F, "Cb_Supplier").SelectedIndex = 1;
@@ -141,10 +126,10 @@ public class OrderTests
         Assert.Equal(2, Count("MOVEMENT", "Id_Item=" + ItemA));
 
         // Cancelling the line's delivery in the order takes its quantity back out of stock.
-        WithDialogs(() => Order.EditDlg(ref Id_Order, Order.TState.Checked), F =>
+        TestData.WithDialogs(() => Order.EditDlg(ref Id_Order, Order.TState.Checked), F =>
         {
             // The confirmation box is answered by a timer of its own, as this one is busy.
-            WithDialogs(() => ((ToolStripMenuItem)Find<DataGridView>(F, "Grid_OrderDetail").ContextMenuStrip.Items["Menu_OrderDetail_CancelDelivery"]).PerformClick(),
+            TestData.WithDialogs(() => ((ToolStripMenuItem)Find<DataGridView>(F, "Grid_OrderDetail").ContextMenuStrip.Items["Menu_OrderDetail_CancelDelivery"]).PerformClick(),
                 Box => Box.DialogResult = DialogResult.Yes);
             Click(F, "Btn_Cancel");
         });
@@ -160,7 +145,7 @@ public class OrderTests
         int Checked = Order.AddItemOrder(-1, ItemB);
         DB.Direct.SetField("ORDERS", "State", Checked, Convert.ToInt32(Order.TState.Checked));
 
-        WithDialogs(() => Assert.True(Item.AddInOrder(false, ItemA)),
+        TestData.WithDialogs(() => Assert.True(Item.AddInOrder(false, ItemA)),
             F =>
             {
                 // Only the order in preparation is offered.
@@ -186,7 +171,7 @@ public class OrderTests
 
         Assert.Equal(1, Order.GetOrderCount(Order.TState.Checked));
         Assert.Equal(1, Order.GetOrderCount(Order.TState.Prepare));
-        WithDialogs(() => Order.ListDlg(Order.TState.Checked), F =>
+        TestData.WithDialogs(() => Order.ListDlg(Order.TState.Checked), F =>
         {
             DataGridView Grid = Find<DataGridView>(F, "Grid_List");
             Assert.Equal(1, Grid.Rows.Count);

@@ -4,24 +4,6 @@ using Xunit;
 
 public class SharewareTests
 {
-    /// <summary>
-    /// Runs AAction on each dialog that opens during ABody: the newest open form, found by a timer.
-    /// </summary>
-    static void WithDialogs(Action ABody, params Action<Form>[] AActions)
-    {
-        int Step = 0;
-        var T = new Timer { Interval = 100 };
-        T.Tick += delegate
-        {
-            if (Step >= AActions.Length) { T.Stop(); return; }
-            AActions[Step++](Application.OpenForms[Application.OpenForms.Count - 1]);
-        };
-        T.Start();
-        try { ABody(); }
-        finally { T.Stop(); T.Dispose(); }
-        Assert.Equal(AActions.Length, Step);
-    }
-
     static void Init()
     {
         TestData.NewDataBase();
@@ -38,7 +20,7 @@ public class SharewareTests
         try
         {
             string Shown = null;
-            WithDialogs(SharewareLib.Dialog.SerialKey,
+            TestData.WithDialogs(SharewareLib.Dialog.SerialKey,
                 F => { F.Controls.Find("Ed_Key", true)[0].Text = "ABCDE-FGHIJ-KLMNO-PQRST"; ((Button)F.AcceptButton).PerformClick(); },
                 F => { Shown = F.Text; F.Close(); });
             // The refusal, under the evaluation caption.
@@ -60,7 +42,7 @@ public class SharewareTests
         Assert.True(SharewareLib.Shareware.CanAddRecord("SUPPLIER"));
 
         string Shown = null;
-        WithDialogs(() => Assert.False(SharewareLib.Shareware.CanAddRecord("ITEM")),
+        TestData.WithDialogs(() => Assert.False(SharewareLib.Shareware.CanAddRecord("ITEM")),
             F => { Shown = F.Controls[0].Text; F.Close(); });
         Assert.Contains("limitée à 20 articles différents", Shown);
         Assert.Equal(20, DataBaseLib.DB.Command.RecordCount("[ITEM]"));

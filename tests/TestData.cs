@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Windows.Forms;
+using Xunit;
 
 /// <summary>
 /// Points AppLib at a fresh temporary data folder and opens a new database there, as fMain_Load
@@ -22,5 +24,23 @@ public static class TestData
         DataBaseLib.DB.Initialization();
         DataBaseLib.UpDate.Execute();
         return Dir;
+    }
+
+    /// <summary>
+    /// Runs each action, in turn, on the newest open form while ABody shows its dialogs.
+    /// </summary>
+    public static void WithDialogs(Action ABody, params Action<Form>[] AActions)
+    {
+        int Step = 0;
+        var T = new Timer { Interval = 100 };
+        T.Tick += delegate
+        {
+            if (Step >= AActions.Length) { T.Stop(); return; }
+            AActions[Step++](Application.OpenForms[Application.OpenForms.Count - 1]);
+        };
+        T.Start();
+        try { ABody(); }
+        finally { T.Stop(); T.Dispose(); }
+        Assert.Equal(AActions.Length, Step);
     }
 }
