@@ -56,7 +56,15 @@ namespace DataBaseLib
         /// </summary>
         internal static SqliteCommand NewCommand(string ASql, params object[] AValues)
         {
-            SqliteCommand Cmd = Connection.DBConnection.CreateCommand();
+            return NewCommand(Connection.DBConnection, ASql, AValues);
+        }
+
+        /// <summary>
+        /// The same on AConnection.
+        /// </summary>
+        internal static SqliteCommand NewCommand(SqliteConnection AConnection, string ASql, params object[] AValues)
+        {
+            SqliteCommand Cmd = AConnection.CreateCommand();
             Cmd.CommandText = ASql;
             for (int i = 0; i < AValues.Length; i++)
                 Cmd.Parameters.AddWithValue("@p" + i, AValues[i] ?? DBNull.Value);

@@ -135,24 +135,14 @@ namespace MiscCtrl
                 DataBaseLib.Location.DataFilesPath() + ATable + AId.ToString() + ".f";
         }
 
-        protected static SqliteCommand NewCommand(SqliteConnection AConnection, string ASql, params object[] AValues)
-        {
-            SqliteCommand Cmd = AConnection.CreateCommand();
-            Cmd.CommandText = ASql;
-            for (int i = 0; i < AValues.Length; i++)
-                Cmd.Parameters.AddWithValue("@p" + i, AValues[i]);
-            return Cmd;
-        }
-
         /// <summary>Deletes the documents of a record, rows and files (the record itself is being deleted).</summary>
         protected static void DeleteDocs(string ATable, int AId, int ATag)
         {
-            SqliteConnection Con = DataBaseLib.DB.Connection.DBConnection;
-            using (SqliteCommand Cmd = NewCommand(Con, "SELECT Id, FileName FROM " + ATable + " WHERE Id_Ref=@p0 AND Tag=@p1", AId, ATag))
+            using (SqliteCommand Cmd = DataBaseLib.DB.NewCommand("SELECT Id, FileName FROM " + ATable + " WHERE Id_Ref=@p0 AND Tag=@p1", AId, ATag))
             using (SqliteDataReader R = Cmd.ExecuteReader())
                 while (R.Read())
                     CommonLib.Files.DeleteExistingFile(DocFileName(ATable, R.GetInt32(0), R["FileName"].ToString()));
-            using (SqliteCommand Cmd = NewCommand(Con, "DELETE FROM " + ATable + " WHERE Id_Ref=@p0 AND Tag=@p1", AId, ATag))
+            using (SqliteCommand Cmd = DataBaseLib.DB.NewCommand("DELETE FROM " + ATable + " WHERE Id_Ref=@p0 AND Tag=@p1", AId, ATag))
                 Cmd.ExecuteNonQuery();
         }
 
@@ -163,7 +153,7 @@ namespace MiscCtrl
         {
             string Where = "Tag=@p0 AND Id_File=@p1" + (Id_Ref == -1 && ShowAllIfNoRef ? "" : " AND Id_Ref=@p2");
             Rows.Clear();
-            using (SqliteCommand Cmd = NewCommand(DBConnection, "SELECT * FROM " + DocTable + " WHERE " + Where + " ORDER BY Id", _Tag, Id_File, Id_Ref))
+            using (SqliteCommand Cmd = DataBaseLib.DB.NewCommand(DBConnection, "SELECT * FROM " + DocTable + " WHERE " + Where + " ORDER BY Id", _Tag, Id_File, Id_Ref))
             using (SqliteDataAdapter Adapter = new SqliteDataAdapter(Cmd))
                 Adapter.Fill(Rows);
             FillList(AId);
@@ -191,10 +181,10 @@ namespace MiscCtrl
             foreach (string FileName in AFileNames)
             {
                 string Name = Path.GetFileName(FileName);
-                using (SqliteCommand Cmd = NewCommand(DBConnection, "INSERT INTO " + DocTable + " (Id_File, Id_Ref, Tag, Add_Date, Title, FileName, Comment) " +
+                using (SqliteCommand Cmd = DataBaseLib.DB.NewCommand(DBConnection, "INSERT INTO " + DocTable + " (Id_File, Id_Ref, Tag, Add_Date, Title, FileName, Comment) " +
                     "VALUES (@p0, @p1, @p2, @p3, @p4, @p5, '')", Id_File, Id_Ref, _Tag, DateTime.Now, Path.GetFileNameWithoutExtension(Name), Name))
                     Cmd.ExecuteNonQuery();
-                using (SqliteCommand Cmd = NewCommand(DBConnection, "SELECT last_insert_rowid()"))
+                using (SqliteCommand Cmd = DataBaseLib.DB.NewCommand(DBConnection, "SELECT last_insert_rowid()"))
                     Id = Convert.ToInt32(Cmd.ExecuteScalar());
                 SetNewRow(Id, FileName);
                 File.Copy(FileName, DocFileName(DocTable, Id, Name), true);
@@ -228,7 +218,7 @@ namespace MiscCtrl
                 F.AcceptButton = Btn_Ok;
                 F.CancelButton = Btn_Cancel;
                 if (F.ShowDialog(this) != DialogResult.OK || Ed_Name.Text.Trim() == "") return;
-                using (SqliteCommand Cmd = NewCommand(DBConnection, "UPDATE " + DocTable + " SET " + NameField + "=@p0, Comment=@p1 WHERE Id=@p2",
+                using (SqliteCommand Cmd = DataBaseLib.DB.NewCommand(DBConnection, "UPDATE " + DocTable + " SET " + NameField + "=@p0, Comment=@p1 WHERE Id=@p2",
                     Ed_Name.Text.Trim() + Ext, Ed_Comment.Text, SelectedId))
                     Cmd.ExecuteNonQuery();
             }
@@ -239,7 +229,7 @@ namespace MiscCtrl
         {
             if (!CommonLib.Dialog.ConfirmMsg("Supprimer", "Supprimer le document sélectionné ?")) return;
             CommonLib.Files.DeleteExistingFile(StoredFile(Row(SelectedId)));
-            using (SqliteCommand Cmd = NewCommand(DBConnection, "DELETE FROM " + DocTable + " WHERE Id=@p0", SelectedId))
+            using (SqliteCommand Cmd = DataBaseLib.DB.NewCommand(DBConnection, "DELETE FROM " + DocTable + " WHERE Id=@p0", SelectedId))
                 Cmd.ExecuteNonQuery();
             RefreshData();
         }

@@ -180,7 +180,7 @@ namespace MiscCtrl
         protected override void SetNewRow(int AId, string AFileName)
         {
             using (Image I = Image.FromFile(AFileName))
-            using (Mono.Data.Sqlite.SqliteCommand Cmd = NewCommand(DBConnection, "UPDATE DOCUMENTIMG SET Img=@p0 WHERE Id=@p1", DataBaseLib.DBImage.GetMiniImg(I), AId))
+            using (Mono.Data.Sqlite.SqliteCommand Cmd = DataBaseLib.DB.NewCommand(DBConnection, "UPDATE DOCUMENTIMG SET Img=@p0 WHERE Id=@p1", DataBaseLib.DBImage.GetMiniImg(I), AId))
                 Cmd.ExecuteNonQuery();
         }
 
