@@ -79,28 +79,55 @@ public class ControlsTests
         }
     }
 
+    /// <summary>A splitter that takes the mouse's messages as the window system hands them over.</summary>
     private class ClickSplitter : CollapsibleSplitter
     {
-        public void MouseDownAt(int X, int Y) { OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, X, Y, 0)); }
+        void Send(int AMsg, int AButtons, int X, int Y)
+        {
+            Message M = Message.Create(Handle, AMsg, (System.IntPtr)AButtons, (System.IntPtr)((Y << 16) | X));
+            WndProc(ref M);
+        }
+
+        public void ClickGrip() { Send(0x201, 1, Width / 2, Height / 2); Send(0x202, 0, Width / 2, Height / 2); }
+
+        public void Drag(int ADelta)
+        {
+            Send(0x201, 1, 1, 1);
+            Send(0x200, 1, 1 + (Dock == DockStyle.Left ? ADelta : 0), 1 + (Dock == DockStyle.Left ? 0 : ADelta));
+            Send(0x202, 0, 1 + (Dock == DockStyle.Left ? ADelta : 0), 1 + (Dock == DockStyle.Left ? 0 : ADelta));
+        }
     }
 
     [Fact]
-    public void SplitterGripClickHidesAndRestoresItsControl()
+    public void SplitterGripClickHidesAndRestoresTheLayout()
     {
-        using (Form F = new Form { Size = new Size(300, 200) })
+        // As the main window: a memo panel on the left, grids stacked with grips between them.
+        using (Form F = new Form { Size = new Size(400, 400) })
         {
-            Panel Pan_Tree = new Panel { Dock = DockStyle.Left, Width = 100 };
-            ClickSplitter Splitter = new ClickSplitter { Dock = DockStyle.Left, ControlToHide = Pan_Tree };
-            F.Controls.Add(new Panel { Dock = DockStyle.Fill });
-            F.Controls.Add(Splitter);
-            F.Controls.Add(Pan_Tree);
+            Panel Pan_Memo = new Panel { Dock = DockStyle.Left, Width = 100 }, Pan_Request = new Panel { Dock = DockStyle.Fill };
+            Panel Pan_Order = new Panel { Dock = DockStyle.Bottom, Height = 120 };
+            ClickSplitter Split_Memo = new ClickSplitter { Dock = DockStyle.Left, ControlToHide = Pan_Memo };
+            ClickSplitter Split_Order = new ClickSplitter { Dock = DockStyle.Bottom, ControlToHide = Pan_Order };
+            Panel Pan_Grids = new Panel { Dock = DockStyle.Fill };
+            Pan_Grids.Controls.AddRange(new Control[] { Pan_Request, Split_Order, Pan_Order });
+            F.Controls.AddRange(new Control[] { Pan_Grids, Split_Memo, Pan_Memo });
             F.Show();
-            Splitter.MouseDownAt(Splitter.Width / 2, Splitter.Height / 2);
-            Assert.False(Pan_Tree.Visible);
-            Assert.Equal(0, Splitter.Left);
-            Splitter.MouseDownAt(Splitter.Width / 2, Splitter.Height / 2);
-            Assert.True(Pan_Tree.Visible);
-            Assert.Equal(100, Splitter.Left);
+            Control[] Panels = { Pan_Memo, Pan_Grids, Pan_Request, Pan_Order };
+            System.Func<string> Layout = () => string.Join(" ", System.Array.ConvertAll(Panels, P => P.Bounds.ToString()));
+            string Before = Layout();
+            foreach (ClickSplitter Splitter in new[] { Split_Order, Split_Memo })
+            {
+                Splitter.ClickGrip();
+                Assert.False(Splitter.ControlToHide.Visible);
+                Splitter.ClickGrip();
+                Assert.True(Splitter.ControlToHide.Visible);
+                Assert.Equal(Before, Layout());
+            }
+            // Dragging the bar still resizes.
+            Split_Order.Drag(-30);
+            Assert.Equal(150, Pan_Order.Height);
+            Split_Memo.Drag(30);
+            Assert.Equal(130, Pan_Memo.Width);
         }
     }
 

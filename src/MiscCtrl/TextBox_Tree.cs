@@ -32,7 +32,7 @@ namespace MiscCtrl
                 Tree.VistaStyle = true;
                 Button Btn_Ok = new Button { Text = "OK", DialogResult = DialogResult.OK, Dock = DockStyle.Right };
                 Button Btn_Cancel = new Button { Text = "Annuler", DialogResult = DialogResult.Cancel, Dock = DockStyle.Right };
-                Panel Pan_Btn = new Panel { Dock = DockStyle.Bottom, Height = 28, Padding = new Padding(4) };
+                Panel Pan_Btn = new Panel { Dock = DockStyle.Bottom, Height = 32, Padding = new Padding(4) };
                 Pan_Btn.Controls.Add(Btn_Ok);
                 Pan_Btn.Controls.Add(Btn_Cancel);
                 Dlg.Controls.Add(Tree);
