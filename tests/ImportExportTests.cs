@@ -87,7 +87,7 @@ public class ImportExportTests
     [Fact]
     public void ItemsExportWritesTheChosenFieldsOfTheFileAndImportsBack()
     {
-        DB.Command.ExecuteNonQuery("INSERT INTO ITEM (Id_File, Code, Title, Brand, Stock) VALUES (1, 'A1', 'Stylo', 'Bic', 4), (2, 'X9', 'Autre dossier', '', 0), (1, 'B2', 'Ramette', 'Clairefontaine', 12)");
+        DB.Command.ExecuteNonQuery("INSERT INTO ITEM (Id_File, Code, Title, Brand, Stock) VALUES (1, 'A1', 'Stylo', 'Bic', 4), (2, 'X9', 'Autre dossier', '', 0), (1, 'B2', 'Règle', 'Clairefontaine', 12)");
         Consum.ExportTxt Dlg = new Consum.ExportTxt();
         Dlg.RegKeyName = "Items";
         Dlg.SqlSelect = "[ITEM].[Id]";
@@ -97,16 +97,16 @@ public class ImportExportTests
         WithDialogs(() => Dlg.ShowDialog(), F =>
         {
             CheckedListBox Fields = (CheckedListBox)F.Controls.Find("Lst_Fields", true)[0];
-            for (int i = 0; i < Fields.Items.Count; i++) Fields.SetItemChecked(i, i == 0 || i == 2 || i == 10);
+            for (int i = 0; i < Fields.Items.Count; i++) Fields.SetItemChecked(i, i <= 2 || i == 10);
             F.Controls.Find("Ed_FileName", true)[0].Text = Dir + "export.csv";
             // Clicked once the tick returns: the timer does not tick again inside its own handler.
             F.BeginInvoke((Action)((Button)F.Controls.Find("Btn_Ok", true)[0]).PerformClick);
         }, Close);
         Dlg.Dispose();
 
-        Assert.Equal(new[] { "Code;Marque;Stock", "A1;Bic;4", "B2;Clairefontaine;12" }, File.ReadAllLines(Dir + "export.csv"));
+        Assert.Equal(new[] { "Code;Désignation;Marque;Stock", "A1;Stylo;Bic;4", "B2;Règle;Clairefontaine;12" }, File.ReadAllLines(Dir + "export.csv"));
         DB.Command.Delete("ITEM", "Id_File=1");
         ImportItems(Dir + "export.csv", 1);
-        Assert.Equal("A1Bic4,B2Clairefontaine12", Sql("group_concat(Code || Brand || CAST(Stock AS INTEGER))", "ITEM", "Id_File=1"));
+        Assert.Equal("A1StyloBic4,B2RègleClairefontaine12", Sql("group_concat(Code || Title || Brand || CAST(Stock AS INTEGER))", "ITEM", "Id_File=1"));
     }
 }
