@@ -116,6 +116,11 @@ public class ConsumerTests
     {
         NewRecord("DEPARTMENT", ("Title", "Achats"));
         WithDialogs(() => Department.EditDlg(),
+            // A budget row deleted before it is saved is dropped.
+            ("EnterDepartment", F => Click(F, "Btn_Budget_Add")),
+            ("EnterDepartmentBudget", F => { Get<NumericUpDown>(F, "Ed_Value").Value = 7; Click(F, "Btn_Ok"); }),
+            ("EnterDepartment", F => Click(F, "Btn_Budget_Delete")),
+            ("MessageBoxForm", F => Answer(F, "Yes")),
             ("EnterDepartment", F => Click(F, "Btn_Budget_Add")),
             ("EnterDepartmentBudget", F => { Get<NumericUpDown>(F, "Ed_Value").Value = 5000; Click(F, "Btn_Ok"); }),
             // A second department added at once: the shown one is saved with its budget first.
@@ -135,6 +140,7 @@ public class ConsumerTests
         Assert.Equal(1, Department.Budget.GetAlarm(Year));
         Assert.Equal(-50M, Department.Budget.GetAnnualBalance(It, Year));
         Assert.Equal(2, Department.Count());
+        Assert.Equal(2, DB.Command.RecordCount("DEPARTMENTBUDGET"));
     }
 
     [Fact]

@@ -118,6 +118,14 @@ namespace DataBaseLib
                 Builder.ConflictOption = ConflictOption.OverwriteChanges;
                 Adapter.RowUpdated += Adapter_RowUpdated;
                 Adapter.Fill(DataSet);
+                // The key counts on its own, downwards, so that an inserted row has a provisional Id
+                // that no database Id meets until Post writes the real one.
+                if (Table.Columns.Contains("Id"))
+                {
+                    Table.Columns["Id"].AutoIncrementSeed = -1;
+                    Table.Columns["Id"].AutoIncrementStep = -1;
+                    Table.Columns["Id"].AutoIncrement = true;
+                }
                 Position = 0;
             }
 
@@ -162,7 +170,8 @@ namespace DataBaseLib
             public void SetField(string AName, object AValue) { Table.Rows[Position][AName] = AValue ?? DBNull.Value; }
 
             /// <summary>
-            /// Adds an empty row and makes it the current one; Post writes it.
+            /// Adds an empty row, with a provisional negative Id, and makes it the current one; Post
+            /// writes it.
             /// </summary>
             public void Insert()
             {
