@@ -114,7 +114,10 @@ public class ConsumerTests
     [Fact]
     public void BudgetsAddedAndChangedSetTheAlarmOfTheDepartmentOverItsBudgetOnly()
     {
-        NewRecord("DEPARTMENT", ("Title", "Achats"));
+        // On an empty database, Ajouter saves the department being added before the next one.
+        WithDialogs(() => Department.EditDlg(),
+            ("EnterDepartment", F => { Click(F, "Btn_Add"); Get<TextBox>(F, "Ed_Title").Text = "Achats"; Click(F, "Btn_Add"); Get<TextBox>(F, "Ed_Title").Text = "Atelier"; Click(F, "Btn_Close"); }));
+        Assert.Equal(2, Department.Count());
         WithDialogs(() => Department.EditDlg(),
             // A budget row deleted before it is saved is dropped.
             ("EnterDepartment", F => Click(F, "Btn_Budget_Add")),
@@ -139,7 +142,7 @@ public class ConsumerTests
                 ("MoveDate", new DateTime(Year, 1, 15)), ("Quantity", 2), ("Price", Price));
         Assert.Equal(1, Department.Budget.GetAlarm(Year));
         Assert.Equal(-50M, Department.Budget.GetAnnualBalance(It, Year));
-        Assert.Equal(2, Department.Count());
+        Assert.Equal(3, Department.Count());
         Assert.Equal(2, DB.Command.RecordCount("DEPARTMENTBUDGET"));
     }
 

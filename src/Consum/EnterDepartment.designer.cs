@@ -479,8 +479,8 @@ namespace Consum
         #region "Toolstrip"
         private void MenuStrip_Add_Click(object sender, EventArgs e)
         {
-            // The shown department is saved first, as on a tree move, or LoadData drops its changes.
-            if (TreeView.SelectedNode != null)
+            // The shown department, or the one being added, is saved first, as on a tree move, or LoadData drops it.
+            if (TreeView.SelectedNode != null || Add)
                 SaveData();
             LoadData(-1);
             Ed_Title.Focus();
