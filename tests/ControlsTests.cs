@@ -92,9 +92,10 @@ public class ControlsTests
 
         public void Drag(int ADelta)
         {
+            int X = Dock == DockStyle.Left ? 1 + ADelta : 1, Y = Dock == DockStyle.Left ? 1 : 1 + ADelta;
             Send(0x201, 1, 1, 1);
-            Send(0x200, 1, 1 + (Dock == DockStyle.Left ? ADelta : 0), 1 + (Dock == DockStyle.Left ? 0 : ADelta));
-            Send(0x202, 0, 1 + (Dock == DockStyle.Left ? ADelta : 0), 1 + (Dock == DockStyle.Left ? 0 : ADelta));
+            Send(0x200, 1, X, Y);
+            Send(0x202, 0, X, Y);
         }
     }
 
