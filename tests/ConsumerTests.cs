@@ -114,9 +114,11 @@ public class ConsumerTests
     [Fact]
     public void BudgetsAddedAndChangedSetTheAlarmOfTheDepartmentOverItsBudgetOnly()
     {
-        // On an empty database, Ajouter saves the department being added before the next one.
+        // On an empty database, Ajouter saves the department being added before the next one, and a
+        // click on a node saves the next one while no node is selected.
         WithDialogs(() => Department.EditDlg(),
-            ("EnterDepartment", F => { Click(F, "Btn_Add"); Get<TextBox>(F, "Ed_Title").Text = "Achats"; Click(F, "Btn_Add"); Get<TextBox>(F, "Ed_Title").Text = "Atelier"; Click(F, "Btn_Close"); }));
+            ("EnterDepartment", F => { Click(F, "Btn_Add"); Get<TextBox>(F, "Ed_Title").Text = "Achats"; Click(F, "Btn_Add"); Get<TextBox>(F, "Ed_Title").Text = "Atelier";
+                TreeView T = Get<TreeView>(F, "TreeView"); Assert.Null(T.SelectedNode); T.SelectedNode = T.Nodes[0]; Assert.Equal("Achats", Get<TextBox>(F, "Ed_Title").Text); Click(F, "Btn_Close"); }));
         Assert.Equal(2, Department.Count());
         WithDialogs(() => Department.EditDlg(),
             // A budget row deleted before it is saved is dropped.
@@ -160,5 +162,25 @@ public class ConsumerTests
             ("EnterDepartment", F => Click(F, "Btn_Close")));
         Assert.Equal(1000M, Department.Budget.GetAnnualBudget(It, Year));
         Assert.Equal(1, DB.Command.RecordCount("DEPARTMENTBUDGET"));
+    }
+
+    [Fact]
+    public void ASavedBudgetDeletedIsNoYearWhenAnotherIsAddedOrEditedBeforeSaving()
+    {
+        int It = NewRecord("DEPARTMENT", ("Title", "Informatique"));
+        NewRecord("DEPARTMENTBUDGET", ("Id_Department", It), ("BudgetYear", Year - 1), ("BudgetValue", 800));
+        NewRecord("DEPARTMENTBUDGET", ("Id_Department", It), ("BudgetYear", Year), ("BudgetValue", 1000));
+        WithDialogs(() => Department.EditDlg(),
+            ("EnterDepartment", F => { Get<DataGridView>(F, "Grid_Budget").Rows[0].Selected = true; Click(F, "Btn_Budget_Delete"); }),
+            ("MessageBoxForm", F => Answer(F, "Yes")),
+            ("EnterDepartment", F => Click(F, "Btn_Budget_Add")),
+            ("EnterDepartmentBudget", F => { Get<NumericUpDown>(F, "Ed_Year").Value = Year + 1; Get<NumericUpDown>(F, "Ed_Value").Value = 200; Click(F, "Btn_Ok"); }),
+            ("EnterDepartment", F => { Get<DataGridView>(F, "Grid_Budget").Rows[0].Selected = true; Click(F, "Btn_Budget_Edit"); }),
+            ("EnterDepartmentBudget", F => { Assert.Equal(Year, Get<NumericUpDown>(F, "Ed_Year").Value); Get<NumericUpDown>(F, "Ed_Value").Value = 1500; Click(F, "Btn_Ok"); }),
+            ("EnterDepartment", F => Click(F, "Btn_Close")));
+        Assert.Equal(0M, Department.Budget.GetAnnualBudget(It, Year - 1));
+        Assert.Equal(1500M, Department.Budget.GetAnnualBudget(It, Year));
+        Assert.Equal(200M, Department.Budget.GetAnnualBudget(It, Year + 1));
+        Assert.Equal(2, DB.Command.RecordCount("DEPARTMENTBUDGET"));
     }
 }

@@ -267,7 +267,7 @@ namespace Consum
 				{
 					for (int i = 0; i < ADataSet.Tables[0].Rows.Count; i++)
 					{
-						if (Convert.ToInt32(ADataSet.Tables[0].Rows[i]["BudgetYear"]) == AYear)
+						if (ADataSet.Tables[0].Rows[i].RowState != System.Data.DataRowState.Deleted && Convert.ToInt32(ADataSet.Tables[0].Rows[i]["BudgetYear"]) == AYear)
 						{
 							lResult = true;
 						}
@@ -286,7 +286,7 @@ namespace Consum
 				{
 					for (int i = 0; i < ADataSet.Tables[0].Rows.Count; i++)
 					{
-						if (Convert.ToInt32(ADataSet.Tables[0].Rows[i]["BudgetYear"]) == AYear)
+						if (ADataSet.Tables[0].Rows[i].RowState != System.Data.DataRowState.Deleted && Convert.ToInt32(ADataSet.Tables[0].Rows[i]["BudgetYear"]) == AYear)
 						{
 							ADataSet.Tables[0].Rows[i]["BudgetValue"] = AValue;
 						}

@@ -460,7 +460,7 @@ namespace Consum
         #region "Tree"
         private void TreeView_BeforeSelect(object sender, TreeViewCancelEventArgs e)
         {
-            if (TreeView.SelectedNode != null)
+            if (TreeView.SelectedNode != null || Add)
             {
                 SaveData();
             }
