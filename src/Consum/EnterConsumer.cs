@@ -173,7 +173,7 @@ namespace Consum
 				Add = true;
 				// A blank CONSUMER row is created up front so the record has a real Id. The image
 				// and file panes, the image file name and the SELECT below all key on it. Cancel
-				// deletes this row again.
+				// or closing the window deletes this row again.
 				Id_Consumer = Tools.AddNewEmptyRecord("CONSUMER");
 			}
 			Query_Consumer.Sql.Lines.Add("SELECT [CONSUMER].[Id], [CONSUMER].[Id_File], [CONSUMER].[Id_Department], [CONSUMER].[Add_Date], [CONSUMER].[Code], [CONSUMER].[Name], [CONSUMER].[ForeName], [CONSUMER].[Service], [CONSUMER].[Function], [CONSUMER].[Location], [CONSUMER].[Comment], [CONSUMER].[Img], [CONSUMER].[Phone1], [CONSUMER].[Phone2], [CONSUMER].[Fax], [CONSUMER].[Email1], [CONSUMER].[Email2], [CONSUMER].[WebSite], [CONSUMER].[Misc01], [CONSUMER].[Misc02], [CONSUMER].[Misc03], [CONSUMER].[Misc04], [CONSUMER].[Misc05], [CONSUMER].[Misc06], [CONSUMER].[Misc07], [CONSUMER].[Misc08], [CONSUMER].[Misc09], [CONSUMER].[Misc10], [CONSUMER].[Misc11], [CONSUMER].[Misc12]");
@@ -220,6 +220,11 @@ namespace Consum
 
 		private void Enter_FormClosing(object sender, FormClosingEventArgs e)
 		{
+			if (Add && DialogResult != DialogResult.OK)
+			{
+				Consumer.Delete(Id_Consumer);
+				Add = false;
+			}
 			Query_Consumer.Dispose();
 		}
 
@@ -230,6 +235,7 @@ namespace Consum
 				// Only a record created by this dialog is deleted. Cancelling an edit leaves the
 				// existing row as it was.
 				Consumer.Delete(Id_Consumer);
+				Add = false;
 			}
 			DialogResult = DialogResult.Cancel;
 		}
