@@ -80,6 +80,7 @@ namespace Consum
 
             LoadData();
 
+            AmountCalc();
             ControlsState();
         }
 
@@ -93,6 +94,7 @@ namespace Consum
 
         private void Enter_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (Add && DialogResult != DialogResult.OK) { DataBaseLib.DB.Command.DeleteRecord("REQUESTSDETAIL", Id_RequestDetail); Add = false; }
             Query_RequestLine.Dispose();
         }
 
@@ -101,7 +103,7 @@ namespace Consum
         /// </summary>
         private void Btn_Cancel_Click(object sender, EventArgs e)
         {
-            if (Add) { DataBaseLib.DB.Command.DeleteRecord("REQUESTSDETAIL", Id_RequestDetail); }
+            if (Add) { DataBaseLib.DB.Command.DeleteRecord("REQUESTSDETAIL", Id_RequestDetail); Add = false; }
 
             DialogResult = DialogResult.Cancel;
         }
@@ -144,6 +146,7 @@ namespace Consum
         {
             // Clearing the item keeps the last price rather than resetting it.
             if (ShowItem.GetItemIndex() != -1) { Ed_Price.Value = Stock.Item.GetMediumPrice(ShowItem.GetItemIndex()); }
+            AmountCalc();
             ControlsState();
         }
 
@@ -530,6 +533,7 @@ namespace Consum
             0,
             0,
             131072});
+            this.Ed_Price.TextChanged += new System.EventHandler(this.Ed_TextChanged);
             // 
             // Ed_Quantity
             // 
