@@ -341,6 +341,7 @@ namespace Consum
                 }
                 num2 = num2 + 1;
             }
+            Grid_List.Columns["DeliveredState"].Visible = State == Request.TState.Checked;
             Grid_List.Refresh();
             DataGrid.MoveToIndex(Grid_List, AId);
             ControlsState();
