@@ -309,6 +309,7 @@ namespace MiscCtrl {
             if (Cb_List.SelectedItem != null) {
                 this._Value = Cb_List.SelectedIndex + _MinValue;
             }
+            Ed_ReadOnly.Text = Cb_List.Text;
             this.OnChange(e);
             this.OnValueChanged(e);
         }
