@@ -311,9 +311,9 @@ namespace Stock
 
 					// Keeps items whose latest outgoing movement is before DormantDate. The date
 					// is written as 'yyyy-MM-dd' text, e.g. '2023-04-05'. An item with no outgoing
-					// movement gives a NULL maximum, and NULL < '...' never holds, so that item is
-					// left out.
-					SqlFilter = "(SELECT MAX([MOVEMENT].[MoveDate]) FROM [MOVEMENT] WHERE [MOVEMENT].[Id_Item]=[ITEM].[Id] AND [MOVEMENT].[Direction]=" + Convert.ToInt32( Movement.TDirection.Out ).ToString() + ") < '" + DormantDate.ToString( "yyyy-MM-dd" ) + "'";
+					// movement gives a NULL maximum, which IFNULL turns into '', so that item is
+					// kept.
+					SqlFilter = "IFNULL((SELECT MAX([MOVEMENT].[MoveDate]) FROM [MOVEMENT] WHERE [MOVEMENT].[Id_Item]=[ITEM].[Id] AND [MOVEMENT].[Direction]=" + Convert.ToInt32( Movement.TDirection.Out ).ToString() + "), '') < '" + DormantDate.ToString( "yyyy-MM-dd" ) + "'";
 				break;
 			}
 
