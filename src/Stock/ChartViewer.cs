@@ -217,7 +217,7 @@ namespace Stock
 			TreeNode TmpNode = ANode;
 
             DB.QueryDataSet DataSet = new DB.QueryDataSet();
-			DataSet.Sql.Lines.Add("SELECT Id, Id_File, NodeTitle, NodeLevel, NodePos FROM TREE_CATEGORY ORDER BY NodePos");
+			DataSet.Sql.Lines.Add("SELECT Id, Id_File, NodeTitle, NodeLevel, NodePos FROM TREE_CATEGORY WHERE Id_File=" + AppData.Id_File.ToString() + " ORDER BY NodePos");
 			DataSet.Open();
 				
 			InLevel = 0;
@@ -373,7 +373,7 @@ namespace Stock
             if (AChartValue == Chart.TChartValue.Amount) SumField = "[MOVEMENT].[Quantity] * [MOVEMENT].[Price]";
 
             // Filtre sur l'année et la catégorie
-            string Where = "strftime('%Y', MoveDate)+0=" + AYear.ToString();
+            string Where = "strftime('%Y', MoveDate)+0=" + AYear.ToString() + " AND [ITEM].[Id_File]=" + AppData.Id_File.ToString();
             if (ACategoryStr != string.Empty)
                 Where += " AND [ITEM].[Category] Like '" + CommonLib.Strings.DoubleQuote(ACategoryStr) + "%'";
 
