@@ -240,6 +240,11 @@ namespace Stock
 
 		private void Enter_FormClosing(object sender, FormClosingEventArgs e)
 		{
+			if (Add && DialogResult != DialogResult.OK)
+			{
+				Item.Delete(Id_Item);
+				Add = false;
+			}
 			Query_Item.Dispose();
 		}
 
@@ -251,6 +256,7 @@ namespace Stock
 			if (Add)
 			{
 				Item.Delete(Id_Item);
+				Add = false;
 			}
 			DialogResult = DialogResult.Cancel;
 		}
