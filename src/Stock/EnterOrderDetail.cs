@@ -96,6 +96,11 @@ namespace Stock
 
 		private void Enter_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
+			if (Add && (DialogResult != DialogResult.OK))
+			{
+				Command.DeleteRecord("ORDERSDETAIL", Id_OrderDetail);
+				Add = false;
+			}
 			Query_OrderLine.Dispose();
 		}
 
@@ -104,6 +109,7 @@ namespace Stock
 			if (Add)
 			{
 				Command.DeleteRecord("ORDERSDETAIL", Id_OrderDetail);
+				Add = false;
 			}
 
 			DialogResult = DialogResult.Cancel;
