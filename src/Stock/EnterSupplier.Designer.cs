@@ -179,6 +179,11 @@ namespace Stock
     }
     private void Enter_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
     {
+      if (Add && DialogResult != DialogResult.OK)
+      {
+        Supplier.Delete(Id_Supplier);
+        Add = false;
+      }
       Query_Supplier.Dispose();
     }
     private void Btn_Cancel_Click(object sender, System.EventArgs e)
@@ -186,6 +191,7 @@ namespace Stock
       if (Add)
       {
         Supplier.Delete(Id_Supplier);
+        Add = false;
       }
       DialogResult = DialogResult.Cancel;
     }
