@@ -86,13 +86,14 @@ namespace Stock
                 // Read before the record is deleted, because the record holds the item and the
                 // quantity.
                 int Id_Item = Convert.ToInt32(DB.Direct.GetField("MOVEMENT", "Id_Item", AId));
-                Result = Convert.ToInt32(DB.Direct.GetField("ITEM", "Stock", Id_Item));
+                decimal Stock = Convert.ToDecimal(DB.Direct.GetField("ITEM", "Stock", Id_Item));
                 if (Convert.ToInt32(DB.Direct.GetField("MOVEMENT", "Direction", AId)) == 1) // Entrée
-                    Result -= Convert.ToInt32(DB.Direct.GetField("MOVEMENT", "Quantity", AId));
+                    Stock -= Convert.ToDecimal(DB.Direct.GetField("MOVEMENT", "Quantity", AId));
                 else //Sortie
-                    Result += Convert.ToInt32(DB.Direct.GetField("MOVEMENT", "Quantity", AId));
+                    Stock += Convert.ToDecimal(DB.Direct.GetField("MOVEMENT", "Quantity", AId));
 
-                DB.Direct.SetField("ITEM", "Stock", Id_Item, Result);
+                DB.Direct.SetField("ITEM", "Stock", Id_Item, Stock);
+                Result = Convert.ToInt32(Stock);
             }
 
             DataBaseLib.DB.Command.DeleteRecord("MOVEMENT", AId);
