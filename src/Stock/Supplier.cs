@@ -118,6 +118,7 @@ namespace Stock
 
             if (F.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
+                AId = F.Id_Supplier;
                 Result = true;
             }
             F.Dispose();
