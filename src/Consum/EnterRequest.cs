@@ -79,7 +79,8 @@ namespace Consum
 			{
 				Add = true;
 				// A new request gets its row inserted before the dialog opens, so request lines can
-				// point at Id_Request at once. Cancel deletes this row again, and OK posts into it.
+				// point at Id_Request at once. Cancel or closing the window deletes this row again, and OK
+				// posts into it.
 				Id_Request = Tools.AddNewEmptyRecord("[REQUESTS]");
 			}
 
@@ -139,6 +140,11 @@ namespace Consum
 
 		private void Enter_FormClosing(object sender, FormClosingEventArgs e)
 		{
+			if (Add && DialogResult != DialogResult.OK)
+			{
+				Request.Delete(Id_Request);
+				Add = false;
+			}
 			Query_Request.Dispose();
 			Query_RequestDetail.Dispose();
 		}
@@ -148,6 +154,7 @@ namespace Consum
 			if (Add)
 			{
 				Request.Delete(Id_Request);
+				Add = false;
 			}
 
 			this.DialogResult = DialogResult.Cancel;

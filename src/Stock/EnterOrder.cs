@@ -122,7 +122,8 @@ namespace Stock
 			{
 				Add = true;
 				// A new order gets its row inserted before the dialog opens, so order lines can
-				// point at Id_Order at once. Cancel deletes this row again, and OK posts into it.
+				// point at Id_Order at once. Cancel or closing the window deletes this row again, and OK
+				// posts into it.
 				Id_Order = (int)DataBaseLib.DB.Tools.AddNewEmptyRecord("[ORDERS]");
 			}
 
@@ -212,6 +213,11 @@ namespace Stock
 
 		private void Enter_FormClosing(object sender, FormClosingEventArgs e)
 		{
+			if (Add && DialogResult != DialogResult.OK)
+			{
+				Order.Delete(Id_Order);
+				Add = false;
+			}
 			Query_Order.Dispose();
 		}
 
@@ -220,6 +226,7 @@ namespace Stock
 			if (Add)
 			{
 				Order.Delete(Id_Order);
+				Add = false;
 			}
 
 			this.DialogResult = DialogResult.Cancel;
