@@ -513,7 +513,7 @@ namespace Consum
 			TreeNode PreviousNode = ANode;
 			
 			DataBaseLib.DB.QueryDataSet QryCategoryTree = new DataBaseLib.DB.QueryDataSet();
-			QryCategoryTree.Sql.Lines.Add("SELECT Id, Id_File, NodeTitle, NodeLevel, NodePos FROM TREE_CATEGORY ORDER BY NodePos");
+			QryCategoryTree.Sql.Lines.Add("SELECT Id, Id_File, NodeTitle, NodeLevel, NodePos FROM TREE_CATEGORY WHERE Id_File=" + AppLib.AppData.Id_File.ToString() + " ORDER BY NodePos");
 			QryCategoryTree.Open();
 			
 			LayerLvlPrevious = 0;
