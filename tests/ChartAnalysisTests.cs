@@ -206,8 +206,11 @@ public class ChartAnalysisTests
     [Fact]
     public void DormantStockHasNoOutputSinceTheDate()
     {
+        // An item that never went out is the most dormant of all.
+        Item("STY", "Stylo", "Papier", -1, 4);
         string Doc = Analysis(Consum.Analysis.TAnalysis.Dormant, F => Dates(F, new DateTime(2023, 1, 1)));
         Assert.Contains("AGR-Agrafes 10 0 (0) " + new DateTime(2022, 7, 1).ToString("g"), Doc);
+        Assert.Contains("STY-Stylo 4 0 (0) -", Doc);
         Assert.DoesNotContain("Ramette", Doc);
         Assert.DoesNotContain("Cartouche", Doc);
     }

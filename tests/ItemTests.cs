@@ -98,6 +98,9 @@ public class ItemTests
         int Id = -1;
         WithDialogs(() => Assert.False(Item.EditDlg(ref Id, "")), F => Click(Find(F, "Btn_Cancel")));
         Assert.Equal(0, DB.Command.RecordCount("[ITEM]"));
+        // Closing the window cancels too.
+        WithDialogs(() => Assert.False(Item.EditDlg(ref Id, "")), F => F.Close());
+        Assert.Equal(0, DB.Command.RecordCount("[ITEM]"));
     }
 
     [Fact]
@@ -138,6 +141,13 @@ public class ItemTests
         Assert.Equal(5, Movement.Delete(IdIn, true));
         Assert.Equal(5m, Convert.ToDecimal(Field("ITEM", "Stock", Id)));
         Assert.Equal(0, DB.Command.RecordCount("[MOVEMENT]"));
+
+        // Quantities may hold a fraction: taking back an entry of 2.5 from 7.5 leaves 5.
+        DB.Direct.SetField("ITEM", "Stock", Id, 7.5m);
+        int IdHalf = DB.Tools.AddNewEmptyRecord("MOVEMENT");
+        DB.Command.ExecuteNonQuery("UPDATE MOVEMENT SET Id_Item=" + Id + ", Direction=1, Quantity=2.5 WHERE Id=" + IdHalf);
+        Movement.Delete(IdHalf, true);
+        Assert.Equal(5m, Convert.ToDecimal(Field("ITEM", "Stock", Id)));
     }
 
     [Fact]

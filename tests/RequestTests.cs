@@ -83,6 +83,10 @@ public class RequestTests
         WithDialogs(() => Assert.False(Request.EditDlg(ref Cancelled, Request.TState.Prepare)), F => Call(F, "Btn_Cancel_Click"));
         Assert.Equal(8, Request.GetRequestNumber());
         Assert.Equal(1, DB.Command.RecordCount("[REQUESTS]"));
+        // Closing the window cancels too.
+        Cancelled = -1;
+        WithDialogs(() => Assert.False(Request.EditDlg(ref Cancelled, Request.TState.Prepare)), F => F.Close());
+        Assert.Equal(1, DB.Command.RecordCount("[REQUESTS]"));
     }
 
     [Fact]
@@ -96,12 +100,15 @@ public class RequestTests
             Field<MiscCtrl.NumericTextBox>(D, "Ed_Quantity").Value = AQuantity;
             Ok(D);
         };
+        string Shown = null;
         WithDialogs(() => Assert.True(Request.EditDlg(ref Id, Request.TState.Prepare)),
             F => Call(F, "Menu_RequestDetail_Add_Click"),
             D => SetLine(D, 5),
             F => Call(F, "Menu_RequestDetail_Edit_Click"),
-            D => SetLine(D, 8),
+            D => { Shown = Field<TextBox>(D, "Ed_Amount").Text; SetLine(D, 8); },
             F => Ok(F));
+        // The line reopened shows its amount: 5 at 4.
+        Assert.Equal(20m.ToString(CommonLib.Culture.Format.CurrencyString()), Shown);
         Assert.Equal("1|2|8|4|" + Id, Sql("COUNT(*) || '|' || MAX(Id_Item) || '|' || printf('%g', MAX(Quantity)) || '|' || printf('%g', MAX(Price)) || '|' || MAX(Id_Request)", "REQUESTSDETAIL"));
         Assert.Equal(32M, Request.GetRequestAmount(Id));
     }

@@ -46,7 +46,7 @@ public class SupplierTests
             Click(Find<Control>(F, "Btn_Ok"));
         }, () => Ok = Stock.Supplier.EditDlg(ref Id));
         Assert.True(Ok);
-        Id = DB.Command.GetLastId("[SUPPLIER]", "");
+        Assert.Equal(DB.Command.GetLastId("[SUPPLIER]", ""), Id);
         Assert.Equal("Bureau Plus", Stock.Supplier.GetBDFormatString(Id));
         Assert.Equal("Jean Dupont", DB.Direct.GetField("SUPPLIER", "ContactName1", Id).ToString());
         Assert.True(File.Exists(Location.ImageFileName("Supplier", Id, false)));
@@ -75,6 +75,9 @@ public class SupplierTests
     {
         int Id = -1;
         OnDialog(F => Click(Find<Control>(F, "Btn_Cancel")), () => Assert.False(Stock.Supplier.EditDlg(ref Id)));
+        Assert.Equal(0, DB.Command.RecordCount("SUPPLIER"));
+        // Closing the window cancels too.
+        OnDialog(F => F.Close(), () => Assert.False(Stock.Supplier.EditDlg(ref Id)));
         Assert.Equal(0, DB.Command.RecordCount("SUPPLIER"));
     }
 
