@@ -4,7 +4,7 @@ namespace Consum
     {
         /// <summary>
         /// The licence check that Timer_Start and Timer_Shareware call: CheckLicenseKey
-        /// (fMain.3.cs), which reads the stored key and has the server check it.
+        /// (fMain.Events.cs), which reads the stored key and has the server check it.
         /// </summary>
         private void jhgdxskukuhlygv()
         {
