@@ -275,26 +275,26 @@ namespace Consum
         {
             // Falls back to Prepare when no node is selected or its Name matches none of the
             // three.
-            Request.TState tState = Request.TState.Prepare;
-            if (TreeView.SelectedNode is object)
+            Request.TState NewState = Request.TState.Prepare;
+            if (TreeView.SelectedNode != null)
             {
                 if (TreeView.SelectedNode.Name == "Prepare")
                 {
-                    tState = Request.TState.Prepare;
+                    NewState = Request.TState.Prepare;
                 }
                 else if (TreeView.SelectedNode.Name == "Checked")
                 {
-                    tState = Request.TState.Checked;
+                    NewState = Request.TState.Checked;
                 }
                 else if (TreeView.SelectedNode.Name == "Delivered")
                 {
-                    tState = Request.TState.Delivered;
+                    NewState = Request.TState.Delivered;
                 }
             }
             // Reloads only on a real change, so selecting the same node again costs no query.
-            if (tState != State)
+            if (NewState != State)
             {
-                State = tState;
+                State = NewState;
                 RefreshGrid(-1);
             }
         }
@@ -307,39 +307,37 @@ namespace Consum
         {
             Query_Request.ReplaceWhereLine("WHERE [REQUESTS].[State]=" + Convert.ToInt32(State).ToString() + " AND [REQUESTS].[Id_File]=" + AppData.Id_File.ToString());
             Query_Request.Refresh();
-            int num = Query_Request.DataSet.Tables[0].Rows.Count - 1;
-            int num2 = 0;
-            while ((num2 <= num))
+            int LastRow = Query_Request.DataSet.Tables[0].Rows.Count - 1;
+            int Row = 0;
+            while (Row <= LastRow)
             {
                 // Overwrites ConsumerName with the formatted label. The hidden consumer columns
                 // are kept only as its inputs.
-                Query_Request.DataSet.Tables[0].Rows[num2]["ConsumerName"] = Consumer.GetFormatString(Query_Request.DataSet.Tables[0].Rows[num2]["ConsumerCode"].ToString(), Query_Request.DataSet.Tables[0].Rows[num2]["ConsumerName"].ToString(), Query_Request.DataSet.Tables[0].Rows[num2]["ConsumerForeName"].ToString(), Query_Request.DataSet.Tables[0].Rows[num2]["ConsumerDepartment"].ToString(), Query_Request.DataSet.Tables[0].Rows[num2]["ConsumerFunction"].ToString());
+                Query_Request.DataSet.Tables[0].Rows[Row]["ConsumerName"] = Consumer.GetFormatString(Query_Request.DataSet.Tables[0].Rows[Row]["ConsumerCode"].ToString(), Query_Request.DataSet.Tables[0].Rows[Row]["ConsumerName"].ToString(), Query_Request.DataSet.Tables[0].Rows[Row]["ConsumerForeName"].ToString(), Query_Request.DataSet.Tables[0].Rows[Row]["ConsumerDepartment"].ToString(), Query_Request.DataSet.Tables[0].Rows[Row]["ConsumerFunction"].ToString());
                 // One GetRequestAmount call per row.
-                Query_Request.DataSet.Tables[0].Rows[num2]["Amount"] = Request.GetRequestAmount(Convert.ToInt32(Query_Request.DataSet.Tables[0].Rows[num2]["Id"]));
+                Query_Request.DataSet.Tables[0].Rows[Row]["Amount"] = Request.GetRequestAmount(Convert.ToInt32(Query_Request.DataSet.Tables[0].Rows[Row]["Id"]));
                 // Only CRLF pairs become spaces, which keeps each comment on one grid line. A lone
                 // LF is left as is.
-                Query_Request.DataSet.Tables[0].Rows[num2]["Comment"] = Query_Request.DataSet.Tables[0].Rows[num2]["Comment"].ToString().Replace("\r\n", " ");
+                Query_Request.DataSet.Tables[0].Rows[Row]["Comment"] = Query_Request.DataSet.Tables[0].Rows[Row]["Comment"].ToString().Replace("\r\n", " ");
                 // DeliveredState is an index into ImgList_State. With Requested 10: Delivered 10
                 // gives 0, Delivered 4 gives 1, Delivered 0 gives 2. A request with no lines is 0
                 // = 0, so it gets 0.
-                bool flag = Convert.ToInt32(Query_Request.DataSet.Tables[0].Rows[num2]["Requested"]) == Convert.ToInt32(Query_Request.DataSet.Tables[0].Rows[num2]["Delivered"]);
-                if (flag)
+                if (Convert.ToInt32(Query_Request.DataSet.Tables[0].Rows[Row]["Requested"]) == Convert.ToInt32(Query_Request.DataSet.Tables[0].Rows[Row]["Delivered"]))
                 {
-                    Query_Request.DataSet.Tables[0].Rows[num2]["DeliveredState"] = 0;
+                    Query_Request.DataSet.Tables[0].Rows[Row]["DeliveredState"] = 0;
                 }
                 else
                 {
-                    bool flag2 = Convert.ToInt32(Query_Request.DataSet.Tables[0].Rows[num2]["Delivered"]) > 0;
-                    if (flag2)
+                    if (Convert.ToInt32(Query_Request.DataSet.Tables[0].Rows[Row]["Delivered"]) > 0)
                     {
-                        Query_Request.DataSet.Tables[0].Rows[num2]["DeliveredState"] = 1;
+                        Query_Request.DataSet.Tables[0].Rows[Row]["DeliveredState"] = 1;
                     }
                     else
                     {
-                        Query_Request.DataSet.Tables[0].Rows[num2]["DeliveredState"] = 2;
+                        Query_Request.DataSet.Tables[0].Rows[Row]["DeliveredState"] = 2;
                     }
                 }
-                num2 = num2 + 1;
+                Row = Row + 1;
             }
             Grid_List.Columns["DeliveredState"].Visible = State == Request.TState.Checked;
             Grid_List.Refresh();
@@ -351,9 +349,7 @@ namespace Consum
         {
             // Only data cells of the icon column are drawn here. RowIndex -1 is the header and
             // keeps default painting.
-            bool flag = Grid_List.Columns["DeliveredState"].Index == e.ColumnIndex && e.RowIndex >= 0;
-
-            if (flag)
+            if (Grid_List.Columns["DeliveredState"].Index == e.ColumnIndex && e.RowIndex >= 0)
             {
                 e.Handled = false;
                 // The background stays white even on the selected row, so the icon never sits on
@@ -362,7 +358,7 @@ namespace Consum
                 e.CellStyle.BackColor = Color.White;
                 e.Graphics.FillRectangle(new SolidBrush(Color.White), e.CellBounds);
 
-                if (e.Value is object)
+                if (e.Value != null)
                     e.Graphics.DrawImage(ImgList_State.Images[Convert.ToInt32(e.Value)], e.CellBounds.Left, e.CellBounds.Top);
                 // Handled stops the grid from also drawing the raw integer over the icon.
                 e.Handled = true;
@@ -410,12 +406,10 @@ namespace Consum
             // The test is on the amount, not the line count. A request whose total is 0 cannot be
             // validated even if it has lines.
             decimal requestAmount = Request.GetRequestAmount(DataGrid.GetSelectedRowId(Grid_List));
-            bool flag = Decimal.Compare(requestAmount, 0) > 0;
-            if (flag)
+            if (requestAmount > 0)
             {
                 var box = MessageBox.Show("Souhaitez-vous confirmer cette demande ?", "Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                bool flag2 = box == DialogResult.Yes;
-                if (flag2)
+                if (box == DialogResult.Yes)
                 {
                     // The state is written straight to REQUESTS by Id. After the refresh the row
                     // drops out of this list, because the list is filtered by state.
@@ -449,18 +443,18 @@ namespace Consum
 
         private void MenuStrip_Check_Click(object sender, EventArgs e)
         {
-            bool flag = false;
+            bool Done = false;
             switch (State)
             {
                 case Request.TState.Prepare:
                     {
-                        flag = Check();
+                        Done = Check();
                         break;
                     }
 
                 case Request.TState.Checked:
                     {
-                        flag = Delivery();
+                        Done = Delivery();
                         break;
                     }
                 case Request.TState.Delivered:
@@ -470,7 +464,7 @@ namespace Consum
             }
 
             // Reloads only when a state was written. A cancelled dialog leaves the list untouched.
-            if (flag)
+            if (Done)
                 RefreshGrid(-1);
         }
 
