@@ -152,14 +152,14 @@ namespace Stock
 		/// </summary>
 		private void RefreshGrid(int AId)
 		{
-			int num = 0;
+			int i = 0;
 			Query_Supplier.Refresh();
-			for (num = 0; num < Query_Supplier.DataSet.Tables[0].Rows.Count; num++)
+			for (i = 0; i < Query_Supplier.DataSet.Tables[0].Rows.Count; i++)
 			{
 				// Refresh reloads the table, so line breaks must be stripped again after every
 				// reload to keep each comment on one grid line. Only "\r\n" pairs are replaced, so
 				// a lone "\n" stays. A DBNull comment becomes an empty string.
-				Query_Supplier.DataSet.Tables[0].Rows[num]["Comment"] = Query_Supplier.DataSet.Tables[0].Rows[num]["Comment"].ToString().Replace("\r\n", " ");
+				Query_Supplier.DataSet.Tables[0].Rows[i]["Comment"] = Query_Supplier.DataSet.Tables[0].Rows[i]["Comment"].ToString().Replace("\r\n", " ");
 			}
 			DataGrid.MoveToIndex(Grid_List, AId);
 			ControlsState();
