@@ -124,7 +124,7 @@ namespace Stock
 				// A new order gets its row inserted before the dialog opens, so order lines can
 				// point at Id_Order at once. Cancel or closing the window deletes this row again, and OK
 				// posts into it.
-				Id_Order = (int)DataBaseLib.DB.Tools.AddNewEmptyRecord("[ORDERS]");
+				Id_Order = DataBaseLib.DB.Tools.AddNewEmptyRecord("[ORDERS]");
 			}
 
 			// recupere les infos de la commande
