@@ -87,7 +87,7 @@ namespace Stock
                 // quantity.
                 int Id_Item = Convert.ToInt32(DB.Direct.GetField("MOVEMENT", "Id_Item", AId));
                 decimal Stock = Convert.ToDecimal(DB.Direct.GetField("ITEM", "Stock", Id_Item));
-                if (Convert.ToInt32(DB.Direct.GetField("MOVEMENT", "Direction", AId)) == 1) // Entrée
+                if (Convert.ToInt32(DB.Direct.GetField("MOVEMENT", "Direction", AId)) == (int)TDirection.In) // Entrée
                     Stock -= Convert.ToDecimal(DB.Direct.GetField("MOVEMENT", "Quantity", AId));
                 else //Sortie
                     Stock += Convert.ToDecimal(DB.Direct.GetField("MOVEMENT", "Quantity", AId));
