@@ -53,7 +53,7 @@ namespace Consum
             Ed_Price.Symbol = Culture.CurrencySymbolString;
 
             // The empty row is inserted before the query opens, so the SELECT always finds a row
-            // to edit. Cancel deletes it again.
+            // to edit. Cancel or closing the window deletes it again.
             if (Id_RequestDetail == -1)
             {
                 Add = true;

@@ -63,7 +63,7 @@ namespace Stock
 			{
 				Add = true;
 				// In add mode an empty ORDERSDETAIL row is inserted at once so the query below can
-				// open it by Id like an existing line. Cancel deletes it again.
+				// open it by Id like an existing line. Cancel or closing the window deletes it again.
 				Id_OrderDetail = Tools.AddNewEmptyRecord("[ORDERSDETAIL]");
 			}
 
