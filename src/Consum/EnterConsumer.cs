@@ -220,23 +220,17 @@ namespace Consum
 
 		private void Enter_FormClosing(object sender, FormClosingEventArgs e)
 		{
+			// Only a record created by this dialog is deleted. Cancelling an edit leaves the
+			// existing row as it was.
 			if (Add && DialogResult != DialogResult.OK)
 			{
 				Consumer.Delete(Id_Consumer);
-				Add = false;
 			}
 			Query_Consumer.Dispose();
 		}
 
 		private void Btn_Cancel_Click(object sender, EventArgs e)
 		{
-			if (Add)
-			{
-				// Only a record created by this dialog is deleted. Cancelling an edit leaves the
-				// existing row as it was.
-				Consumer.Delete(Id_Consumer);
-				Add = false;
-			}
 			DialogResult = DialogResult.Cancel;
 		}
 

@@ -143,7 +143,6 @@ namespace Consum
 			if (Add && DialogResult != DialogResult.OK)
 			{
 				Request.Delete(Id_Request);
-				Add = false;
 			}
 			Query_Request.Dispose();
 			Query_RequestDetail.Dispose();
@@ -151,12 +150,6 @@ namespace Consum
 
 		private void Btn_Cancel_Click(object sender, EventArgs e)
 		{
-			if (Add)
-			{
-				Request.Delete(Id_Request);
-				Add = false;
-			}
-
 			this.DialogResult = DialogResult.Cancel;
 		}
 

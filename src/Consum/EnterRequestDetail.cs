@@ -92,19 +92,17 @@ namespace Consum
             ShowItem.SetFocus();
         }
 
-        private void Enter_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            if (Add && DialogResult != DialogResult.OK) { DataBaseLib.DB.Command.DeleteRecord("REQUESTSDETAIL", Id_RequestDetail); Add = false; }
-            Query_RequestLine.Dispose();
-        }
-
         /// <summary>
         /// Only a row created by this dialog is deleted. An existing line is left untouched.
         /// </summary>
+        private void Enter_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            if (Add && DialogResult != DialogResult.OK) { DataBaseLib.DB.Command.DeleteRecord("REQUESTSDETAIL", Id_RequestDetail); }
+            Query_RequestLine.Dispose();
+        }
+
         private void Btn_Cancel_Click(object sender, EventArgs e)
         {
-            if (Add) { DataBaseLib.DB.Command.DeleteRecord("REQUESTSDETAIL", Id_RequestDetail); Add = false; }
-
             DialogResult = DialogResult.Cancel;
         }
 

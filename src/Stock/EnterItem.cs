@@ -238,26 +238,20 @@ namespace Stock
 			Ed_Title.Focus();
 		}
 
+		/// <summary>
+		/// The row created in add mode is removed again so a cancelled entry leaves nothing behind.
+		/// </summary>
 		private void Enter_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			if (Add && DialogResult != DialogResult.OK)
 			{
 				Item.Delete(Id_Item);
-				Add = false;
 			}
 			Query_Item.Dispose();
 		}
 
-		/// <summary>
-		/// The row created in add mode is removed again so a cancelled entry leaves nothing behind.
-		/// </summary>
 		private void Btn_Cancel_Click(object sender, System.EventArgs e)
 		{
-			if (Add)
-			{
-				Item.Delete(Id_Item);
-				Add = false;
-			}
 			DialogResult = DialogResult.Cancel;
 		}
 

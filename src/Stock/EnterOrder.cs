@@ -216,19 +216,12 @@ namespace Stock
 			if (Add && DialogResult != DialogResult.OK)
 			{
 				Order.Delete(Id_Order);
-				Add = false;
 			}
 			Query_Order.Dispose();
 		}
 
 		private void Btn_Cancel_Click(object sender, EventArgs e)
 		{
-			if (Add)
-			{
-				Order.Delete(Id_Order);
-				Add = false;
-			}
-
 			this.DialogResult = DialogResult.Cancel;
 		}
 

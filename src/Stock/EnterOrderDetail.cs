@@ -99,19 +99,12 @@ namespace Stock
 			if (Add && (DialogResult != DialogResult.OK))
 			{
 				Command.DeleteRecord("ORDERSDETAIL", Id_OrderDetail);
-				Add = false;
 			}
 			Query_OrderLine.Dispose();
 		}
 
 		private void Btn_Cancel_Click(object sender, System.EventArgs e)
 		{
-			if (Add)
-			{
-				Command.DeleteRecord("ORDERSDETAIL", Id_OrderDetail);
-				Add = false;
-			}
-
 			DialogResult = DialogResult.Cancel;
 		}		
 

@@ -182,17 +182,11 @@ namespace Stock
       if (Add && DialogResult != DialogResult.OK)
       {
         Supplier.Delete(Id_Supplier);
-        Add = false;
       }
       Query_Supplier.Dispose();
     }
     private void Btn_Cancel_Click(object sender, System.EventArgs e)
     {
-      if (Add)
-      {
-        Supplier.Delete(Id_Supplier);
-        Add = false;
-      }
       DialogResult = DialogResult.Cancel;
     }
     private void Btn_Ok_Click(object sender, System.EventArgs e)
