@@ -80,7 +80,6 @@ namespace Consum
 
             LoadData();
 
-            AmountCalc();
             ControlsState();
         }
 
@@ -144,7 +143,6 @@ namespace Consum
         {
             // Clearing the item keeps the last price rather than resetting it.
             if (ShowItem.GetItemIndex() != -1) { Ed_Price.Value = Stock.Item.GetMediumPrice(ShowItem.GetItemIndex()); }
-            AmountCalc();
             ControlsState();
         }
 
