@@ -125,11 +125,6 @@ namespace Consum
             Grid_List.Columns["ConsumerForeName"].Visible = false;
             Grid_List.Columns["ConsumerFunction"].Visible = false;
             Grid_List.Columns["ConsumerDepartment"].Visible = false;
-            // The delivery-progress icon only makes sense for checked requests, so the column
-            // shows only in that state.
-            if (!(State == Request.TState.Checked))
-                Grid_List.Columns["DeliveredState"].Visible = false;
-
             Grid_List.Columns["DeliveredState"].HeaderText = "";
             Grid_List.Columns["DeliveredState"].Width = 21;
             Grid_List.Columns["DeliveredState"].DisplayIndex = 0;
@@ -339,6 +334,8 @@ namespace Consum
                 }
                 Row = Row + 1;
             }
+            // The delivery-progress icon only makes sense for checked requests, so the column
+            // shows only in that state.
             Grid_List.Columns["DeliveredState"].Visible = State == Request.TState.Checked;
             Grid_List.Refresh();
             DataGrid.MoveToIndex(Grid_List, AId);
