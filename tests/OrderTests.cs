@@ -99,6 +99,14 @@ public class OrderTests
         // A second order counts what is already pending: nothing more is needed, so 1.
         Order.AddItemOrder(-1, ItemA);
         Assert.Equal(39m, Item.GetInOrderCount(ItemA));
+
+        // An order with no date opens, showing today.
+        DB.Direct.SetField("ORDERS", "OrderDate", Id, DBNull.Value);
+        TestData.WithDialogs(() => Order.EditDlg(ref Id, Order.TState.Prepare), F =>
+        {
+            Assert.Equal(DateTime.Now.ToString("ddd d MMM yyyy"), Find<TextBox>(F, "Ed_OrderDate").Text);
+            Click(F, "Btn_Cancel");
+        });
     }
 
     [Fact]

@@ -319,7 +319,7 @@ namespace Stock
 			Cb_Supplier.Text = Supplier.GetBDFormatString(Id_Supplier);
 			Ed_Supplier.Text = Cb_Supplier.Text;
 			Ed_OrderShippingCost.Text = Ed_ShippingCost.Value.ToString();
-			Ed_OrderDate.Text = Convert.ToDateTime(Query_Order.GetField("OrderDate")).ToString("ddd d MMM yyyy");
+			Ed_OrderDate.Text = DateTime_OrderDate.Value.ToString("ddd d MMM yyyy");
 		}
 
 		private void SaveData()
